@@ -59,6 +59,7 @@ namespace msg {
     [pb::ProtoMember(4, IsRequired = false, Name=@"tick_count", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong tick_count {
+      get { return _tick_count; }
       set { _tick_count = value; }
     }
 
@@ -82,6 +83,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     [pb::ProtoMember(7, IsRequired = false, Name=@"stamina_point", DataFormat = pb::DataFormat.TwosComplement)]
     public int stamina_point {
+      get { return _stamina_point; }
       set { _stamina_point = value; }
     }
 
@@ -89,6 +91,7 @@ namespace msg {
     [pb::ProtoMember(8, IsRequired = false, Name=@"fight_point", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int fight_point {
+      get { return _fight_point; }
       set { _fight_point = value; }
     }
 
@@ -113,6 +116,7 @@ namespace msg {
     [pb::ProtoMember(29, IsRequired = false, Name=@"kd_ratio", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int kd_ratio {
+      get { return _kd_ratio; }
       set { _kd_ratio = value; }
     }
 
@@ -198,6 +202,7 @@ namespace msg {
     [pb::ProtoMember(39, IsRequired = false, Name=@"drop_timestamp", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint drop_timestamp {
+      get { return _drop_timestamp; }
       set { _drop_timestamp = value; }
     }
 
@@ -205,6 +210,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     [pb::ProtoMember(40, IsRequired = false, Name=@"today_drop_times", DataFormat = pb::DataFormat.TwosComplement)]
     public int today_drop_times {
+      get { return _today_drop_times; }
       set { _today_drop_times = value; }
     }
 
@@ -212,6 +218,7 @@ namespace msg {
     [pb::ProtoMember(28, IsRequired = false, Name=@"hidden_score", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int hidden_score {
+      get { return _hidden_score; }
       set { _hidden_score = value; }
     }
 
@@ -219,6 +226,7 @@ namespace msg {
     [pb::ProtoMember(45, IsRequired = false, Name=@"ladder_medal", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal {
+      get { return _ladder_medal; }
       set { _ladder_medal = value; }
     }
 
@@ -270,6 +278,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     [pb::ProtoMember(12, IsRequired = false, Name=@"max_stamina_point", DataFormat = pb::DataFormat.TwosComplement)]
     public int max_stamina_point {
+      get { return _max_stamina_point; }
       set { _max_stamina_point = value; }
     }
 
@@ -277,6 +286,7 @@ namespace msg {
     [pb::ProtoMember(13, IsRequired = false, Name=@"cur_svr_version", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int cur_svr_version {
+      get { return _cur_svr_version; }
       set { _cur_svr_version = value; }
     }
 
@@ -374,6 +384,7 @@ namespace msg {
     [pb::ProtoMember(25, IsRequired = false, Name=@"role_id", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong role_id {
+      get { return _role_id; }
       set { _role_id = value; }
     }
 
@@ -411,6 +422,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     [pb::ProtoMember(42, IsRequired = false, Name=@"has_hero_weapon", DataFormat = pb::DataFormat.TwosComplement)]
     public int has_hero_weapon {
+      get { return _has_hero_weapon; }
       set { _has_hero_weapon = value; }
     }
 
@@ -418,6 +430,7 @@ namespace msg {
     [pb::ProtoMember(43, IsRequired = false, Name=@"suit_id", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint suit_id {
+      get { return _suit_id; }
       set { _suit_id = value; }
     }
 
@@ -425,6 +438,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     [pb::ProtoMember(44, IsRequired = false, Name=@"is_warm", DataFormat = pb::DataFormat.Default)]
     public bool is_warm {
+      get { return _is_warm; }
       set { _is_warm = value; }
     }
 
@@ -468,6 +482,7 @@ namespace msg {
     [pb::ProtoMember(56, IsRequired = false, Name=@"melee_prop_id", DataFormat = pb::DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long melee_prop_id {
+      get { return _melee_prop_id; }
       set { _melee_prop_id = value; }
     }
 
@@ -513,6 +528,7 @@ namespace msg {
     [pb::ProtoMember(1, IsRequired = false, Name=@"padding", DataFormat = pb::DataFormat.TwosComplement)]
     public int padding {
       get { return _padding; }
+      set { _padding = value; }
     }
     private pb::IExtension extensionObject;
     pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing) { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -557,6 +573,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong player_id {
       get { return _player_id; }
+      set { _player_id = value; }
     }
 
     private int _client_version = default(int);
@@ -572,6 +589,7 @@ namespace msg {
     [pb::ProtoMember(3, IsRequired = false, Name=@"zone_id", DataFormat = pb::DataFormat.TwosComplement)]
     public int zone_id {
       get { return _zone_id; }
+      set { _zone_id = value; }
     }
 
     /// <summary>
@@ -696,6 +714,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long nickname_no {
       get { return _nickname_no; }
+      set { _nickname_no = value; }
     }
 
     private long _member_no = default(long);
@@ -703,6 +722,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long member_no {
       get { return _member_no; }
+      set { _member_no = value; }
     }
 
     /// <summary>

@@ -47,6 +47,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int delta_today
     {
+      get { return _delta_today; }
       set { _delta_today = value; }
     }
     private long _balance;
@@ -66,6 +67,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public uint last_count_time
     {
+      get { return _last_count_time; }
       set { _last_count_time = value; }
     }
     private int _level;
@@ -103,6 +105,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int attr_type
     {
+      get { return _attr_type; }
       set { _attr_type = value; }
     }
     private ulong _attr_value;
@@ -114,6 +117,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong attr_value
     {
+      get { return _attr_value; }
       set { _attr_value = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

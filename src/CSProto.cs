@@ -334,6 +334,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(ulong))]
         public ulong player_id
         {
+            get { return _player_id; }
             set { _player_id = value; }
         }
 
@@ -375,6 +376,7 @@ namespace msg {
         public ulong query_player_id
         {
             get { return _query_player_id; }
+            set { _query_player_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -392,6 +394,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         
@@ -457,6 +460,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_expert_buy_time
         {
+            get { return _last_expert_buy_time; }
             set { _last_expert_buy_time = value; }
         }
 
@@ -504,6 +508,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int clan_level
         {
+            get { return _clan_level; }
             set { _clan_level = value; }
         }
 
@@ -521,6 +526,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int clan_badge_id
         {
+            get { return _clan_badge_id; }
             set { _clan_badge_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -566,6 +572,7 @@ namespace msg {
         public long member_no
         {
             get { return _member_no; }
+            set { _member_no = value; }
         }
 
         private byte[] _sdk_user_id;
@@ -703,6 +710,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int second_key_flag
         {
+            get { return _second_key_flag; }
             set { _second_key_flag = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -731,6 +739,7 @@ namespace msg {
         public CSLoginClientInfo client_info
         {
             get { return _client_info; }
+            set { _client_info = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;
@@ -806,6 +815,7 @@ namespace msg {
         public int login_source
         {
             get { return _login_source; }
+            set { _login_source = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -13,8 +13,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
-            // Only a setter exists, so protobuf-net can fill this on read but nothing in this
-            // class can read it back out, and the serializer has no getter to write it with.
+            get { return _result; }
             set { _result = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -45,15 +44,12 @@ namespace msg
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSAccountUpdateFieldRes")]
     public partial class CSAccountUpdateFieldRes : global::ProtoBuf.IExtensible
     {
-        /// <summary>
-        /// Write-only like the other result fields without a getter: deserialization fills it but
-        /// it cannot be serialized or read through this property.
-        /// </summary>
         private int _result = default(int);
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -38,6 +38,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"team_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong team_id {
+      get { return _team_id; }
       set { _team_id = value; }
     }
 

@@ -387,6 +387,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int reason
     {
+      get { return _reason; }
       set { _reason = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -408,6 +409,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int add_disable_business_id
     {
+      get { return _add_disable_business_id; }
       set { _add_disable_business_id = value; }
     }
     
@@ -419,6 +421,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int del_disable_business_id
     {
+      get { return _del_disable_business_id; }
       set { _del_disable_business_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

@@ -6,9 +6,6 @@ namespace msg
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PlayerXinYueData")]
 	public partial class PlayerXinYueData : global::ProtoBuf.IExtensible
 	{
-		/// <summary>
-		/// Two write-only fields. Decoding stores them, but no code in this class reads them back.
-		/// </summary>
 		public PlayerXinYueData() {}
 		
 		private int _status;
@@ -16,6 +13,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int status
 		{
+			get { return _status; }
 			set { _status = value; }
 		}
 		/// <summary>
@@ -26,6 +24,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong report_time
 		{
+			get { return _report_time; }
 			set { _report_time = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

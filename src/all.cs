@@ -304,48 +304,56 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"penetration", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int penetration {
+      get { return _penetration; }
       set { _penetration = value; }
     }
     private int _attack_force;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"attack_force", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int attack_force {
+      get { return _attack_force; }
       set { _attack_force = value; }
     }
     private int _origin_backup_ammo_amount;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"origin_backup_ammo_amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int origin_backup_ammo_amount {
+      get { return _origin_backup_ammo_amount; }
       set { _origin_backup_ammo_amount = value; }
     }
     private int _portability;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"portability", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int portability {
+      get { return _portability; }
       set { _portability = value; }
     }
     private int _reload_speed;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"reload_speed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int reload_speed {
+      get { return _reload_speed; }
       set { _reload_speed = value; }
     }
     private int _shot_spread;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"shot_spread", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int shot_spread {
+      get { return _shot_spread; }
       set { _shot_spread = value; }
     }
     private int _clip_ammo_amount;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"clip_ammo_amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int clip_ammo_amount {
+      get { return _clip_ammo_amount; }
       set { _clip_ammo_amount = value; }
     }
     private int _extra_backup_ammo_amount;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"extra_backup_ammo_amount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int extra_backup_ammo_amount {
+      get { return _extra_backup_ammo_amount; }
       set { _extra_backup_ammo_amount = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

@@ -270,6 +270,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong player_id
     {
+      get { return _player_id; }
       set { _player_id = value; }
     }
     private string _xinge_device_token = "";
@@ -277,6 +278,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue("")]
     public string xinge_device_token
     {
+      get { return _xinge_device_token; }
       set { _xinge_device_token = value; }
     }
     private string _xinge_account = "";
@@ -284,6 +286,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue("")]
     public string xinge_account
     {
+      get { return _xinge_account; }
       set { _xinge_account = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

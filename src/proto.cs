@@ -858,6 +858,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int comm_attr_type
     {
+      get { return _comm_attr_type; }
       set { _comm_attr_type = value; }
     }
 
@@ -866,6 +867,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int comm_attr_value
     {
+      get { return _comm_attr_value; }
       set { _comm_attr_value = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
