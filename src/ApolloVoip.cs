@@ -98,15 +98,12 @@ namespace msg {
 [Serializable,ProtoContract(Name=@"ApolloVoipPlayerInfo")]
   public class ApolloVoipPlayerInfo : IExtensible
   {
-    /// <summary>
-    /// player_id and client_ip have setters only: the serializer can fill them, but other code
-    /// cannot read them through this class.
-    /// </summary>
     private ulong _player_id = default(ulong);
     [ProtoMember(1, IsRequired = false, Name=@"player_id", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(ulong))]
     public ulong player_id
     {
+      get { return _player_id; }
       set { _player_id = value; }
     }
     private uint _client_ip = default(uint);
@@ -114,6 +111,7 @@ namespace msg {
     [DefaultValue(default(uint))]
     public uint client_ip
     {
+      get { return _client_ip; }
       set { _client_ip = value; }
     }
     private IExtension extensionObject;
@@ -157,6 +155,7 @@ namespace msg {
     [DefaultValue(default(ulong))]
     public ulong extra_data
     {
+      get { return _extra_data; }
       set { _extra_data = value; }
     }
     /// <summary>

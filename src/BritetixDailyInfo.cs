@@ -14,6 +14,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"match_service_module", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int match_service_module {
+      get { return _match_service_module; }
       set { _match_service_module = value; }
     }
 

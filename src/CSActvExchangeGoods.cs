@@ -37,15 +37,12 @@ namespace msg
 			get { return _GoodsNum; }
 			set { _GoodsNum = value; }
 		}
-		/// <summary>
-		/// The property has only a setter, so the serializer can fill it but no code can read it
-		/// back.
-		/// </summary>
 		private int _AgingType;
 		[ProtoMember(4, IsRequired = false, Name=@"AgingType", DataFormat = DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(int))]
 		public int AgingType
 		{
+            get { return _AgingType; }
             set { _AgingType = value; }
 		}
 		private int _AgingTime;

@@ -108,14 +108,12 @@ namespace msg
 			get { return _SpecialNoteEndDateTime; }
 			set { _SpecialNoteEndDateTime = value; }
 		}
-		/// <summary>
-		/// Setter only, so a received value is stored but cannot be read through this property.
-		/// </summary>
 		private int _ExchangeCycleInDays;
 		[ProtoMember(9, IsRequired = false, Name=@"ExchangeCycleInDays", DataFormat = DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(int))]
 		public int ExchangeCycleInDays
 		{
+            get { return _ExchangeCycleInDays; }
             set { _ExchangeCycleInDays = value; }
 		}
 		/// <summary>

@@ -29,15 +29,12 @@ namespace msg
 			set { _result = value; }
 		}
 	
-		/// <summary>
-		/// room_id and map_id have setters only, so their values can be received but not read
-		/// through these properties.
-		/// </summary>
 		private uint _room_id;
 		[ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(uint))]
 		public uint room_id
 		{
+			get { return _room_id; }
 			set { _room_id = value; }
 		}
 		private uint _map_id;
@@ -45,6 +42,7 @@ namespace msg
 		[System.ComponentModel.DefaultValue(default(uint))]
 		public uint map_id
 		{
+			get { return _map_id; }
 			set { _map_id = value; }
 		}
 		private uint _boss_id;

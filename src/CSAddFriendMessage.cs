@@ -57,14 +57,12 @@ namespace msg
 			get { return _friend_profile; }
 			set { _friend_profile = value; }
 		}
-		/// <summary>
-		/// Setter only, so the received read flag cannot be read back through this property.
-		/// </summary>
 		private int _read_flag;
 		[ProtoMember(6, IsRequired = false, Name=@"read_flag", DataFormat = DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(int))]
 		public int read_flag
 		{
+            get { return _read_flag; }
             set { _read_flag = value; }
 		}
 		private ProtoBuf.IExtension extensionObject;

@@ -9,16 +9,13 @@ namespace msg
 	[Serializable, ProtoContract(Name=@"CSBuyExpertPointReq")]
 	public class CSBuyExpertPointReq : IExtensible
 	{
-		/// <summary>
-		/// Getter only, with no setter. This property cannot assign the field, so it stays at its
-		/// default of zero unless code inside the class sets it.
-		/// </summary>
 		private int _buy_point_value;
 		[ProtoMember(1, IsRequired = false, Name=@"buy_point_value", DataFormat = DataFormat.TwosComplement)]
 		[System.ComponentModel.DefaultValue(default(int))]
 		public int buy_point_value
 		{
 			get { return _buy_point_value; }
+			set { _buy_point_value = value; }
 		}
 		private int _cost_type;
 		[ProtoMember(2, IsRequired = false, Name=@"cost_type", DataFormat = DataFormat.TwosComplement)]

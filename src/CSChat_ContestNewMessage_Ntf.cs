@@ -15,6 +15,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int contest_id
         {
+            get { return _contest_id; }
             set { _contest_id = value; }
         }
 

@@ -35,14 +35,11 @@ namespace msg
 			set { _page_index = value; }
 		}
 		private int _number_per_page;
-		/// <summary>
-		/// This property is write-only, so protobuf-net can fill it during deserialization but code
-		/// here cannot read it back.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"number_per_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int number_per_page
 		{
+			get { return _number_per_page; }
 			set {  _number_per_page = value; }
 		}
 		private int _total_page_count;
@@ -58,7 +55,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int total_member_count
 		{
-			// Write-only like number_per_page. The value is kept in the field but has no getter.
+			get { return _total_member_count; }
 			set {  _total_member_count = value; }
 		}
 		private ulong _clan_id;
@@ -66,6 +63,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
 		public ulong clan_id
 		{
+			get { return _clan_id; }
 			set {  _clan_id = value; }
 		}
 		/// <summary>

@@ -30,13 +30,11 @@ namespace msg
 			set { _page_index = value; }
 		}
 		private int _number_per_page;
-		/// <summary>
-		/// Write-only: set during deserialization, but not readable here.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"number_per_page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int number_per_page
 		{
+			get { return _number_per_page; }
 			set {  _number_per_page = value; }
 		}
 		private int _clan_scale_type;
@@ -44,6 +42,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int clan_scale_type
 		{
+			get { return _clan_scale_type; }
 			set {  _clan_scale_type = value; }
 		}
 
@@ -69,13 +68,11 @@ namespace msg
 			set { _total_page_count = value; }
 		}
 		private int _total_clan_rank_count;
-		/// <summary>
-		/// Write-only count. Only total_page_count is readable.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"total_clan_rank_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int total_clan_rank_count
 		{
+			get { return _total_clan_rank_count; }
 			set {  _total_clan_rank_count = value; }
 		}
 		/// <summary>
@@ -118,12 +115,13 @@ namespace msg
 		}
 		private ulong _self_clan_id;
 		/// <summary>
-		/// Write-only echo of the request's self_clan_id.
+		/// Echo of the request's self_clan_id.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"self_clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
 		public ulong self_clan_id
 		{
+			get { return _self_clan_id; }
 			set {  _self_clan_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

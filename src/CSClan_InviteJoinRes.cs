@@ -29,13 +29,11 @@ namespace msg
 			set { _invitee_player_id = value; }
 		}
 		private ulong _clan_id;
-		/// <summary>
-		/// Write-only. The clan id can be received but not read back through this class.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
 		public ulong clan_id
 		{
+			get { return _clan_id; }
 			set {  _clan_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -21,13 +21,11 @@ namespace msg
 			set { _result = value; }
 		}
 		private ulong _clan_id;
-		/// <summary>
-		/// Write-only: can be set, but has no getter.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
 		public ulong clan_id
 		{
+			get { return _clan_id; }
 			set {  _clan_id = value; }
 		}
 		private byte[] _new_clan_name;

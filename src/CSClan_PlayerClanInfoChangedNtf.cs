@@ -48,6 +48,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(true)]
 		public bool notify_client
 		{
+			get { return _notify_client; }
 			set { _notify_client = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

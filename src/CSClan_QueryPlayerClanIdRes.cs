@@ -29,12 +29,13 @@ namespace msg
 		}
 		private ulong _old_clan_id;
 		/// <summary>
-		/// Write-only echo of the request's old_clan_id.
+		/// Echo of the request's old_clan_id.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"old_clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
 		public ulong old_clan_id
 		{
+			get { return _old_clan_id; }
 			set {  _old_clan_id = value; }
 		}
 		private ulong _new_clan_id;
@@ -46,13 +47,11 @@ namespace msg
 			set { _new_clan_id = value; }
 		}
 		private int _new_clan_level;
-		/// <summary>
-		/// Write-only: has no getter.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"new_clan_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int new_clan_level
 		{
+			get { return _new_clan_level; }
 			set {  _new_clan_level = value; }
 		}
 		private byte[] _new_clan_name;

@@ -21,14 +21,14 @@ namespace msg
 		}
 		private int _server_type;
 		/// <summary>
-		/// This property has only a getter and no setter, so nothing shown here can give it a
-		/// value. It stays 0, and 0 is the default, so it is never written.
+		/// 0 is the default, so a server_type of 0 is not written.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"server_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int server_type
 		{
 			get { return _server_type; }
+			set { _server_type = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)

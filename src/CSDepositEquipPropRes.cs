@@ -7,10 +7,6 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSDepositEquipPropRes")]
   public partial class CSDepositEquipPropRes : IExtensible
   {
-    /// <summary>
-    /// Fields from has_hero_weapon onward have setters only, so protobuf-net can fill them but
-    /// cannot read them back to serialize.
-    /// </summary>
     private int _result;
     private int _has_hero_weapon = default(int);
     private uint _suit_id = default(uint);
@@ -45,25 +41,25 @@ namespace msg
       get { return _prop_list; }
     }
 
-    /// <summary>
-    /// Setter-only property; a value received here is stored but cannot be read through this class.
-    /// </summary>
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"has_hero_weapon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_hero_weapon
     {
+      get { return _has_hero_weapon; }
       set { _has_hero_weapon = value; }
     }
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"suit_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint suit_id
     {
+      get { return _suit_id; }
       set { _suit_id = value; }
     }
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"is_warm", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_warm
     {
+      get { return _is_warm; }
       set { _is_warm = value; }
     }
     /// <summary>
@@ -73,12 +69,14 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong role_id
     {
+      get { return _role_id; }
       set { _role_id = value; }
     }
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"ladder_medal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal
     {
+      get { return _ladder_medal; }
       set { _ladder_medal = value; }
     }
     private IExtension extensionObject;

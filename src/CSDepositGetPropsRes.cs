@@ -7,10 +7,6 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSDepositGetPropsRes")]
   public partial class CSDepositGetPropsRes : IExtensible
   {
-    /// <summary>
-    /// Only result, the two lists and clan_point have getters; the other scalars can be set but not
-    /// read.
-    /// </summary>
     private int _result;
     private long _gold_balance = default(long);
     private long _weapon_point = default(long);
@@ -45,19 +41,18 @@ namespace msg
       get { return _prop_list; }
     }
 
-    /// <summary>
-    /// Setter-only; the balance is stored on read but has no getter.
-    /// </summary>
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"gold_balance", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long gold_balance
     {
+      get { return _gold_balance; }
       set { _gold_balance = value; }
     }
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"weapon_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long weapon_point
     {
+      get { return _weapon_point; }
       set { _weapon_point = value; }
     }
     /// <summary>
@@ -68,6 +63,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buy_gold_times_today
     {
+      get { return _buy_gold_times_today; }
       set { _buy_gold_times_today = value; }
     }
     /// <summary>
@@ -77,12 +73,14 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buy_weaponpoint_times_today
     {
+      get { return _buy_weaponpoint_times_today; }
       set { _buy_weaponpoint_times_today = value; }
     }
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"role_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong role_id
     {
+      get { return _role_id; }
       set { _role_id = value; }
     }
     /// <summary>
@@ -98,24 +96,28 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_hero_weapon
     {
+      get { return _has_hero_weapon; }
       set { _has_hero_weapon = value; }
     }
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"suit_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint suit_id
     {
+      get { return _suit_id; }
       set { _suit_id = value; }
     }
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"ladder_medal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal
     {
+      get { return _ladder_medal; }
       set { _ladder_medal = value; }
     }
     [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"lucky_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long lucky_point
     {
+      get { return _lucky_point; }
       set { _lucky_point = value; }
     }
     /// <summary>
@@ -125,11 +127,9 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long melee_prop_id
     {
+      get { return _melee_prop_id; }
       set { _melee_prop_id = value; }
     }
-    /// <summary>
-    /// The only optional scalar in this reply that has both accessors.
-    /// </summary>
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"clan_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long clan_point

@@ -13,11 +13,12 @@ namespace msg
     private PlayerDataChange _data_change = null;
 
     /// <summary>
-    /// Required but setter-only, so the value cannot be read back through this property.
+    /// Required, so it is written even when it is 0.
     /// </summary>
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"data_change", DataFormat = global::ProtoBuf.DataFormat.Default)]

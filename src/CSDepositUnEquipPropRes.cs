@@ -6,9 +6,6 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSDepositUnEquipPropRes")]
   public partial class CSDepositUnEquipPropRes : IExtensible
   {
-    /// <summary>
-    /// Only result and change_prop are readable; the other fields are setter-only.
-    /// </summary>
     private int _result;
     private Prop _change_prop = null;
     private int _has_hero_weapon = default(int);
@@ -40,21 +37,24 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int has_hero_weapon
     {
+      get { return _has_hero_weapon; }
       set { _has_hero_weapon = value; }
     }
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"suit_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint suit_id
     {
+      get { return _suit_id; }
       set { _suit_id = value; }
     }
     /// <summary>
-    /// Unsigned 64-bit, setter-only.
+    /// Unsigned 64-bit.
     /// </summary>
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"ladder_medal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong ladder_medal
     {
+      get { return _ladder_medal; }
       set { _ladder_medal = value; }
     }
     private IExtension extensionObject;

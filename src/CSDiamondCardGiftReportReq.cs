@@ -6,10 +6,6 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSDiamondCardGiftReportReq")]
   public partial class CSDiamondCardGiftReportReq : IExtensible
   {
-    /// <summary>
-    /// Getter-only properties with no setter, so these fields stay at their defaults after
-    /// construction.
-    /// </summary>
     private string _product_id = "";
     private int _gift_days = default(int);
     /// <summary>
@@ -20,6 +16,7 @@ namespace msg
     public string product_id
     {
       get { return _product_id; }
+      set { _product_id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"gift_days", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -27,6 +24,7 @@ namespace msg
     public int gift_days
     {
       get { return _gift_days; }
+      set { _gift_days = value; }
     }
 
     private IExtension extensionObject;

@@ -6,9 +6,6 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSDiamondCardGiftReportRes")]
   public partial class CSDiamondCardGiftReportRes : IExtensible
   {
-    /// <summary>
-    /// Result, product_id and new_vip_level are setter-only; the rest have both accessors.
-    /// </summary>
     private int _result;
     private string _product_id = "";
     private int _remain_days = default(int);
@@ -23,6 +20,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>
@@ -32,6 +30,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue("")]
     public string product_id
     {
+      get { return _product_id; }
       set { _product_id = value; }
     }
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"remain_days", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -69,13 +68,11 @@ namespace msg
       set { _total_vip_gift_count = value; }
     }
 
-    /// <summary>
-    /// Setter-only, so the received level is stored but not readable here.
-    /// </summary>
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"new_vip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int new_vip_level
     {
+      get { return _new_vip_level; }
       set { _new_vip_level = value; }
     }
     private IExtension extensionObject;

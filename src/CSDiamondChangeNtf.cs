@@ -15,6 +15,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private IExtension extensionObject;

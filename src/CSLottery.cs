@@ -63,6 +63,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="Rate", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(int))]
 		public int Rate
 		{
+			get { return this._Rate; }
 			set { _Rate = value; }
 		}
 
@@ -104,6 +105,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(21, IsRequired = false, Name="GamePoint", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(int))]
 		public int GamePoint
 		{
+			get { return this._GamePoint; }
 			set { this._GamePoint = value; }
 		}
 		
@@ -396,6 +398,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(18, IsRequired = false, Name="ExtremeLuck", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(int))]
 		public int ExtremeLuck
 		{
+			get { return this._ExtremeLuck; }
 			set { this._ExtremeLuck = value; }
 		}
 
@@ -452,6 +455,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(55, IsRequired = false, Name="LotteryGiftPropId", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong LotteryGiftPropId
 		{
+			get { return this._LotteryGiftPropId; }
 			set { this._LotteryGiftPropId = value; }
 		}
 		
@@ -468,6 +472,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(56, IsRequired = false, Name="LotteryGiftPropNum", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(int))]
 		public int LotteryGiftPropNum
 		{
+			get { return this._LotteryGiftPropNum; }
 			set { this._LotteryGiftPropNum = value; }
 		}
 
@@ -505,6 +510,7 @@ namespace msg
 		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="CostGamePoint", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(int))]
 		public int CostGamePoint
 		{
+			get { return this._CostGamePoint; }
 			set { this._CostGamePoint = value; }
 		}
 

@@ -3,16 +3,13 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSMallBuyCurrencyReq")]
   public partial class CSMallBuyCurrencyReq : global::ProtoBuf.IExtensible
   {
-    /// <summary>
-    /// These properties expose only getters, so values are set just by deserialization writing the
-    /// backing fields; code can read them but cannot assign them.
-    /// </summary>
     private int _currency_type = default(int);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"currency_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int currency_type
     {
       get { return _currency_type; }
+      set { _currency_type = value; }
     }
     /// <summary>
     /// Zero is the default and is not sent, so zero purchases today and an absent value decode
@@ -24,6 +21,7 @@ namespace msg
     public int buy_times_today
     {
       get { return _buy_times_today; }
+      set { _buy_times_today = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -4,13 +4,13 @@ namespace msg
   public partial class CSMallBuyCurrencyRes : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// result is required but has only a setter, so callers can assign it yet never read it back
-    /// from this class.
+    /// result is required, so it is always written.
     /// </summary>
     private int _result;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>

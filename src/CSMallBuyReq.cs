@@ -293,12 +293,14 @@ namespace msg
     public int type
     {
       get { return _type; }
+      set { _type = value; }
     }
     [ProtoMember(2, IsRequired = false, Name=@"refresh_times_today", DataFormat = DataFormat.TwosComplement)]
     [System.ComponentModel.DefaultValue((int)0)]
     public int refresh_times_today
     {
       get { return _refresh_times_today; }
+      set { _refresh_times_today = value; }
     }
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     {
@@ -396,6 +398,7 @@ namespace msg
     [System.ComponentModel.DefaultValue((ulong)0)]
     public ulong add_weapon_item_id
     {
+      get { return _add_weapon_item_id; }
       set { _add_weapon_item_id = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"data_change", DataFormat = DataFormat.Default)]
@@ -465,18 +468,21 @@ namespace msg
     [System.ComponentModel.DefaultValue((ulong)0)]
     public ulong dst_player
     {
+      get { return _dst_player; }
       set { _dst_player = value; }
     }
     [ProtoMember(5, IsRequired = false, Name=@"own_color_font", DataFormat = DataFormat.Default)]
     [System.ComponentModel.DefaultValue(false)]
     public bool own_color_font
     {
+      get { return _own_color_font; }
       set { _own_color_font = value; }
     }
     [ProtoMember(6, IsRequired = false, Name=@"font_color", DataFormat = DataFormat.TwosComplement)]
     [System.ComponentModel.DefaultValue((int)0)]
     public int font_color
     {
+      get { return _font_color; }
       set { _font_color = value; }
     }
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
@@ -530,18 +536,21 @@ namespace msg
     public ulong dst_player
     {
       get { return _dst_player; }
+      set { _dst_player = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"own_color_font", DataFormat = DataFormat.Default)]
     [System.ComponentModel.DefaultValue((bool)false)]
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     [ProtoMember(5, IsRequired = false, Name=@"font_color", DataFormat = DataFormat.TwosComplement)]
     [System.ComponentModel.DefaultValue((int)0)]
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
     {
@@ -764,6 +773,7 @@ namespace msg
     [System.ComponentModel.DefaultValue((int)0)]
     public int source
     {
+      get { return _source; }
       set { _source = value; }
     }
     [ProtoMember(10, IsRequired = false, Name=@"is_allow_3p_observed", DataFormat = DataFormat.TwosComplement)]

@@ -41,6 +41,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong clan_id
     {
+      get { return _clan_id; }
       set { _clan_id = value; }
     }
 
@@ -270,6 +271,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int update_type
     {
+      get { return _update_type; }
       set { _update_type = value; }
     }
 
@@ -349,6 +351,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong clan_id
     {
+      get { return _clan_id; }
       set { _clan_id = value; }
     }
 
@@ -414,6 +417,7 @@ namespace msg {
     public int chapter_id
     {
       get { return _chapter_id; }
+      set { _chapter_id = value; }
     }
 
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"game_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -421,6 +425,7 @@ namespace msg {
     public int game_type
     {
       get { return _game_type; }
+      set { _game_type = value; }
     }
 
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"game_mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -428,6 +433,7 @@ namespace msg {
     public int game_mode
     {
       get { return _game_mode; }
+      set { _game_mode = value; }
     }
 
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"chap_difficulty", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -435,6 +441,7 @@ namespace msg {
     public int chap_difficulty
     {
       get { return _chap_difficulty; }
+      set { _chap_difficulty = value; }
     }
 
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"fight_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -442,6 +449,7 @@ namespace msg {
     public int fight_result
     {
       get { return _fight_result; }
+      set { _fight_result = value; }
     }
 
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"kill_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -449,6 +457,7 @@ namespace msg {
     public int kill_num
     {
       get { return _kill_num; }
+      set { _kill_num = value; }
     }
 
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"headshot_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -456,6 +465,7 @@ namespace msg {
     public int headshot_num
     {
       get { return _headshot_num; }
+      set { _headshot_num = value; }
     }
 
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -495,6 +505,7 @@ namespace msg {
     public PlayerSimpleInfo player_info
     {
       get { return _player_info; }
+      set { _player_info = value; }
     }
 
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"contest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -629,6 +640,7 @@ namespace msg {
     public PlayerSimpleInfo profile
     {
       get { return _profile; }
+      set { _profile = value; }
     }
 
     /// <summary>
@@ -683,6 +695,7 @@ namespace msg {
     public MatchPlayerPassData pass_data
     {
       get { return _pass_data; }
+      set { _pass_data = value; }
     }
 
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"match_module", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -702,6 +715,7 @@ namespace msg {
     public byte[] room_name
     {
       get { return _room_name; }
+      set { _room_name = value; }
     }
 
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"is_for_clan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

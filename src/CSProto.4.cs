@@ -18,6 +18,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     /// <summary>
@@ -41,6 +42,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long internal_balance
     {
+      get { return _internal_balance; }
       set { _internal_balance = value; }
     }
     /// <summary>
@@ -71,6 +73,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int last_recharge_count
     {
+      get { return _last_recharge_count; }
       set { _last_recharge_count = value; }
     }
     private int _total_recharge_count = default(int);
@@ -94,6 +97,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int old_vip_level
     {
+      get { return _old_vip_level; }
       set { _old_vip_level = value; }
     }
     private int _new_vip_level = default(int);
@@ -243,6 +247,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int last_recharge_count
     {
+      get { return _last_recharge_count; }
       set { _last_recharge_count = value; }
     }
     private int _total_recharge_count = default(int);
@@ -266,6 +271,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long internal_balance
     {
+      get { return _internal_balance; }
       set { _internal_balance = value; }
     }
     private int _total_vip_gift_count = default(int);
@@ -476,6 +482,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ID", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint ID
     {
+      get { return _ID; }
       set { _ID = value; }
     }
     /// <summary>
@@ -486,6 +493,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"IsOpen", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int IsOpen
     {
+      get { return _IsOpen; }
       set { _IsOpen = value; }
     }
     private ulong _StartTime;
@@ -621,6 +629,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_online
     {
+      get { return _is_online; }
       set { _is_online = value; }
     }
     private int _type = default(int);
@@ -628,6 +637,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -727,6 +737,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int friend_type
     {
+      get { return _friend_type; }
       set { _friend_type = value; }
     }
     /// <summary>
@@ -737,6 +748,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint add_time
     {
+      get { return _add_time; }
       set { _add_time = value; }
     }
     private int _add_source = default(int);
@@ -744,6 +756,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int add_source
     {
+      get { return _add_source; }
       set { _add_source = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

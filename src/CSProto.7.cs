@@ -40,6 +40,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value;}
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -157,6 +158,7 @@ namespace msg {
     public int lottery_id
     {
       get { return _lottery_id; }
+      set { _lottery_id = value; }
     }
 
     /// <summary>
@@ -191,6 +193,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result
     {
+      get { return _result; }
       set { _result = value;}
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -343,6 +346,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int AgingType3
     {
+      get { return _AgingType3; }
       set { _AgingType3 = value; }
     }
   
@@ -350,6 +354,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong PropId3
     {
+      get { return _PropId3; }
       set { _PropId3 = value; }
     }
 
@@ -357,6 +362,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int PropTime3
     {
+      get { return _PropTime3; }
       set { _PropTime3 = value; }
     }
 
@@ -364,6 +370,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int PropNum3
     {
+      get { return _PropNum3; }
       set { _PropNum3 = value; }
     }
   
@@ -371,6 +378,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int AgingType4
     {
+      get { return _AgingType4; }
       set { _AgingType4 = value; }
     }
   
@@ -378,6 +386,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong PropId4
     {
+      get { return _PropId4; }
       set { _PropId4 = value; }
     }
 
@@ -385,6 +394,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int PropTime4
     {
+      get { return _PropTime4; }
       set { _PropTime4 = value; }
     }
 
@@ -392,6 +402,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int PropNum4
     {
+      get { return _PropNum4; }
       set { _PropNum4 = value; }
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -438,6 +449,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value;}
     }
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -199,6 +199,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint observer_capacity
     {
+      get { return _observer_capacity; }
       set { _observer_capacity = value; }
     }
     private uint _observer_num;
@@ -206,6 +207,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint observer_num
     {
+      get { return _observer_num; }
       set { _observer_num = value; }
     }
     private int _room_state;
@@ -302,6 +304,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"section_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int section_id
     {
+      get { return _section_id; }
       set { _section_id = value; }
     }
     private int _is_rewarded;
@@ -312,6 +315,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"is_rewarded", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int is_rewarded
     {
+      get { return _is_rewarded; }
       set { _is_rewarded = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

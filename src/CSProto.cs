@@ -178,6 +178,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int login_source
 		{
+			get { return _login_source; }
 			set { _login_source = value; }
 		}
 
@@ -204,6 +205,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint clan_role
 		{
+			get { return _clan_role; }
 			set { _clan_role = value; }
 		}
 
@@ -221,6 +223,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ladder_level
 		{
+			get { return _ladder_level; }
 			set { _ladder_level = value; }
 		}
 
@@ -241,6 +244,7 @@ namespace msg {
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint last_mode_id
 		{
+			get { return _last_mode_id; }
 			set { _last_mode_id = value; }
 		}
 
@@ -294,6 +298,7 @@ namespace msg {
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int contest_id
         {
+            get { return _contest_id; }
             set { _contest_id = value; }
         }
 

@@ -133,6 +133,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
     
@@ -141,6 +142,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     
@@ -310,6 +312,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
     /// <summary>
@@ -328,6 +331,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private int _match_service_module;
@@ -366,6 +370,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private int _match_service_module;
@@ -432,6 +437,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private int _match_service_module;
@@ -461,6 +467,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
     private ulong _exit_uin;
@@ -477,6 +484,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private int _match_service_module;
@@ -560,6 +568,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong join_uin
     {
+      get { return _join_uin; }
       set { _join_uin = value; }
     }
     private readonly global::System.Collections.Generic.List<int> _join_source = new global::System.Collections.Generic.List<int>();
@@ -588,6 +597,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
     /// <summary>
@@ -690,6 +700,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong leader_uin
     {
+      get { return _leader_uin; }
       set { _leader_uin = value; }
     }
     private int _result;

@@ -253,8 +253,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int LimitType
         {
-            // Setter only: the value can be decoded into the field but this property cannot be
-            // read or re-serialized.
+            get { return _LimitType; }
             set { _LimitType = value; }
         }
         private int _LimitValue = default(int);
@@ -365,15 +364,12 @@ namespace msg
             get { return _EndTime; }
             set { _EndTime = value; }
         }
-        /// <summary>
-        /// CircleType, ShowStartDate, ShowEndDate and SendMailType have setters only, so they can
-        /// be filled on decode but cannot be read through these properties or written back.
-        /// </summary>
         private int _CircleType = default(int);
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"CircleType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int CircleType
         {
+            get { return _CircleType; }
             set { _CircleType = value; }
         }
         private int _ShowStartDate = default(int);
@@ -381,6 +377,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ShowStartDate
         {
+            get { return _ShowStartDate; }
             set { _ShowStartDate = value; }
         }
         private int _ShowEndDate = default(int);
@@ -388,6 +385,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int ShowEndDate
         {
+            get { return _ShowEndDate; }
             set { _ShowEndDate = value; }
         }
         private int _SendMailType = default(int);
@@ -395,6 +393,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int SendMailType
         {
+            get { return _SendMailType; }
             set { _SendMailType = value; }
         }
         /// <summary>
@@ -546,15 +545,12 @@ namespace msg
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"CSActivityPreConditionDesc")]
     public partial class CSActivityPreConditionDesc : global::ProtoBuf.IExtensible
     {
-        /// <summary>
-        /// Both members of this class have setters only, so decoded values are held but not
-        /// readable or writable through the properties.
-        /// </summary>
         private int _Type = default(int);
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"Type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int Type
         {
+            get { return _Type; }
             set { _Type = value; }
         }
         /// <summary>
@@ -565,6 +561,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long Value
         {
+            get { return _Value; }
             set { _Value = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -616,7 +613,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int actv_group
         {
-            // Setter only, so a decoded group cannot be read back through this property.
+            get { return _actv_group; }
             set { _actv_group = value; }
         }
         private int _actv_id = default(int);
@@ -687,7 +684,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int notice_type
         {
-            // Setter only; the decoded notice type cannot be read through this property.
+            get { return _notice_type; }
             set { _notice_type = value; }
         }
         private PlayerDataChange _DataChange = null;

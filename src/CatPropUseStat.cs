@@ -15,6 +15,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int game_stage
     {
+      get { return _game_stage; }
       set { _game_stage = value; }
     }
     private int _as_camp;
@@ -22,6 +23,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int as_camp
     {
+      get { return _as_camp; }
       set { _as_camp = value; }
     }
     private int _pool_id = default(int);
@@ -29,6 +31,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int pool_id
     {
+      get { return _pool_id; }
       set { _pool_id = value; }
     }
     private int _item_id = default(int);
@@ -36,6 +39,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int item_id
     {
+      get { return _item_id; }
       set { _item_id = value; }
     }
     private int _survive_time = default(int);
@@ -43,6 +47,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int survive_time
     {
+      get { return _survive_time; }
       set { _survive_time = value; }
     }
     private IExtension extensionObject;
@@ -62,6 +67,7 @@ namespace msg {
         [DefaultValue(default(int))]
         public int cf_friend_uin
         {
+            get { return _cf_friend_uin; }
             set { _cf_friend_uin = value; }
         }
         /// <summary>
@@ -73,6 +79,7 @@ namespace msg {
         [DefaultValue("")]
         public string cf_friend_openid
         {
+            get { return _cf_friend_openid; }
             set { _cf_friend_openid = value; }
         }
         private byte[] _cf_friend_nick;
@@ -88,6 +95,7 @@ namespace msg {
         [DefaultValue(default(ulong))]
         public ulong player_id
         {
+            get { return _player_id; }
             set { _player_id = value; }
         }
         private IExtension extensionObject;

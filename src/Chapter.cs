@@ -88,6 +88,7 @@ namespace msg
         public int chapter_id
         {
             get { return _chapter_id; }
+            set { _chapter_id = value; }
 
         }
 
@@ -101,6 +102,7 @@ namespace msg
         public int clean_times
         {
             get { return _clean_times; }
+            set { _clean_times = value; }
 
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -129,6 +131,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private int _chapter_id = default(int);
@@ -136,6 +139,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int chapter_id
         {
+            get { return _chapter_id; }
             set { _chapter_id = value; }
         }
         [global::ProtoBuf.ProtoMember(3, Name=@"chapter_result_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -152,6 +156,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int day_play_count
         {
+            get { return _day_play_count; }
             set { _day_play_count = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -307,6 +312,7 @@ namespace msg
         public uint random_value
         {
             get { return _random_value; }
+            set { _random_value = value; }
 
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -444,6 +450,7 @@ namespace msg
         public int level
         {
             get { return _level; }
+            set { _level = value; }
 
         }
 
@@ -453,6 +460,7 @@ namespace msg
         public int difficult
         {
             get { return _difficult; }
+            set { _difficult = value; }
 
         }
 
@@ -462,6 +470,7 @@ namespace msg
         public bool is_only_simple
         {
             get { return _is_only_simple; }
+            set { _is_only_simple = value; }
 
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -504,6 +513,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int normal_level_star
         {
+            get { return _normal_level_star; }
             set { _normal_level_star = value; }
         }
 
@@ -512,6 +522,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int normal_level_chapter_id
         {
+            get { return _normal_level_chapter_id; }
             set { _normal_level_chapter_id = value; }
         }
 
@@ -520,6 +531,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int hard_level_star
         {
+            get { return _hard_level_star; }
             set { _hard_level_star = value; }
         }
 
@@ -528,6 +540,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int hard_level_chapter_id
         {
+            get { return _hard_level_chapter_id; }
             set { _hard_level_chapter_id = value; }
         }
 
@@ -536,6 +549,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int hell_level_star
         {
+            get { return _hell_level_star; }
             set { _hell_level_star = value; }
         }
 
@@ -544,6 +558,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int hell_level_chapter_id
         {
+            get { return _hell_level_chapter_id; }
             set { _hell_level_chapter_id = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -727,6 +742,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int lock_reason
         {
+            get { return _lock_reason; }
             set { _lock_reason = value; }
         }
 
@@ -774,6 +790,7 @@ namespace msg
         public int chapter_id
         {
             get { return _chapter_id; }
+            set { _chapter_id = value; }
 
         }
 
@@ -783,6 +800,7 @@ namespace msg
         public int score_star
         {
             get { return _score_star; }
+            set { _score_star = value; }
 
         }
 
@@ -792,6 +810,7 @@ namespace msg
         public int exp
         {
             get { return _exp; }
+            set { _exp = value; }
 
         }
 
@@ -801,6 +820,7 @@ namespace msg
         public int match_result
         {
             get { return _match_result; }
+            set { _match_result = value; }
 
         }
 
@@ -810,6 +830,7 @@ namespace msg
         public int star_content
         {
             get { return _star_content; }
+            set { _star_content = value; }
 
         }
         private global::ProtoBuf.IExtension extensionObject;
@@ -831,6 +852,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int result
         {
+            get { return _result; }
             set { _result = value; }
         }
         private global::ProtoBuf.IExtension extensionObject;

@@ -45,8 +45,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"effected_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong effected_player_id
     {
-      // This property has only a setter, so the value can be filled in by deserialization or by
-      // caller code but cannot be read back through the class.
+      get { return _effected_player_id; }
       set { _effected_player_id = value; }
     }
     private byte[] _effected_player_name = null;

@@ -49,8 +49,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"join_clan_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint join_clan_time
     {
-      // Write-only: deserialization or callers can set this value, but nothing in this class
-      // exposes it for reading.
+      get { return _join_clan_time; }
       set { _join_clan_time = value; }
     }
     private uint _total_activity = default(uint);
@@ -82,7 +81,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"last_change_activity_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint last_change_activity_time
     {
-      // Write-only like join_clan_time; the value is stored but cannot be read through this type.
+      get { return _last_change_activity_time; }
       set { _last_change_activity_time = value; }
     }
     private int _exp_level = default(int);
@@ -121,7 +120,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"total_honor_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint total_honor_point
     {
-      // Write-only, so no code can read back the honor total through this property.
+      get { return _total_honor_point; }
       set { _total_honor_point = value; }
     }
     private int _last_clan_level = default(int);
@@ -160,25 +159,28 @@ namespace msg
     [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"last_change_role_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint last_change_role_time
     {
-      // The last four members (20 to 23) are all write-only setters.
+      get { return _last_change_role_time; }
       set { _last_change_role_time = value; }
     }
     private int _cur_day_clan_point = default(int);
     [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"cur_day_clan_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int cur_day_clan_point
     {
+      get { return _cur_day_clan_point; }
       set { _cur_day_clan_point = value; }
     }
     private uint _reset_clan_point_time = default(uint);
     [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"reset_clan_point_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
     public uint reset_clan_point_time
     {
+      get { return _reset_clan_point_time; }
       set { _reset_clan_point_time = value; }
     }
     private int _turn_clan_point_flag = default(int);
     [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"turn_clan_point_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int turn_clan_point_flag
     {
+      get { return _turn_clan_point_flag; }
       set { _turn_clan_point_flag = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

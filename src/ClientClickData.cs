@@ -14,16 +14,14 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"click_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(EClientClickType.kClientClickType_GoldChicken)]
     public EClientClickType click_type
     {
+      get { return _click_type; }
       set { _click_type = value; }
     }
-    /// <summary>
-    /// Both members are write-only, so these click counts can be set but not read back through this
-    /// type.
-    /// </summary>
     private int _times_total = default(int);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"times_total", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
     public int times_total
     {
+      get { return _times_total; }
       set { _times_total = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

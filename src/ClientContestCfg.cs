@@ -7,13 +7,13 @@ namespace msg
     public ClientContestCfg() {}
     
     /// <summary>
-    /// Required on the wire yet write-only, so the id is always sent but cannot be read from this
-    /// class.
+    /// Required on the wire, so the id is always sent.
     /// </summary>
     private int _contest_id;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"contest_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int contest_id
     {
+      get { return _contest_id; }
       set { _contest_id = value; }
     }
     private int _contest_type = default(int);

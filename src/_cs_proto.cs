@@ -88,6 +88,7 @@ namespace msg
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     private int _font_color;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -95,6 +96,7 @@ namespace msg
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     private bool _is_system;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"is_system", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -102,6 +104,7 @@ namespace msg
     public bool is_system
     {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     /// <summary>
     /// The field initializer must match the DefaultValue of true. Because true is omitted on the
@@ -343,6 +346,7 @@ namespace msg
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     private int _font_color;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -350,6 +354,7 @@ namespace msg
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     private bool _is_system;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"is_system", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -357,6 +362,7 @@ namespace msg
     public bool is_system
     {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     private bool _strip_bbcode = true;
     /// <summary>
@@ -456,6 +462,7 @@ namespace msg
     public bool is_system
     {
       get { return _is_system; }
+      set { _is_system = value; }
     }
     private int _source;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"source", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -463,6 +470,7 @@ namespace msg
     public int source
     {
       get { return _source; }
+      set { _source = value; }
     }
     private bool _own_color_font;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"own_color_font", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -470,6 +478,7 @@ namespace msg
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     private int _font_color;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -477,6 +486,7 @@ namespace msg
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     private bool _strip_bbcode = true;
     /// <summary>
@@ -634,6 +644,7 @@ namespace msg
     public int source
     {
       get { return _source; }
+      set { _source = value; }
     }
     private bool _own_color_font;
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"own_color_font", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -641,6 +652,7 @@ namespace msg
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
     private int _font_color;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"font_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -648,6 +660,7 @@ namespace msg
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
     private bool _strip_bbcode = true;
     /// <summary>
@@ -710,6 +723,7 @@ namespace msg
     public byte[] join_msg
     {
       get { return _join_msg; }
+      set { _join_msg = value; }
     }
     private bool _immediately_join;
     /// <summary>

@@ -269,12 +269,14 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"prop_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong prop_id {
+      get { return _prop_id; }
       set { _prop_id = value; }
     }
     private int _type;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int type {
+      get { return _type; }
       set { _type = value; }
     }
     private int _value;
@@ -285,6 +287,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int value {
+      get { return _value; }
       set { _value = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -373,12 +376,14 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"buff_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int buff_type {
+      get { return _buff_type; }
       set { _buff_type = value; }
     }
     private int _buff_value;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"buff_value", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int buff_value {
+      get { return _buff_value; }
       set { _buff_value = value; }
     }
     /// <summary>
@@ -388,6 +393,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"immediate_effect", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool immediate_effect {
+      get { return _immediate_effect; }
       set { _immediate_effect = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -472,6 +478,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"prop_skill_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int prop_skill_id {
+      get { return _prop_skill_id; }
       set { _prop_skill_id = value; }
     }
     /// <summary>
@@ -574,30 +581,35 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"boss_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int boss_id {
+      get { return _boss_id; }
       set { _boss_id = value; }
     }
     private int _single_dead_count;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"single_dead_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int single_dead_count {
+      get { return _single_dead_count; }
       set { _single_dead_count = value; }
     }
     private int _all_dead_count;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"all_dead_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int all_dead_count {
+      get { return _all_dead_count; }
       set { _all_dead_count = value; }
     }
     private int _single_revival_count;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"single_revival_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int single_revival_count {
+      get { return _single_revival_count; }
       set { _single_revival_count = value; }
     }
     private int _all_revival_count;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"all_revival_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int all_revival_count {
+      get { return _all_revival_count; }
       set { _all_revival_count = value; }
     }
     /// <summary>
@@ -608,18 +620,21 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"battle_start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint battle_start_time {
+      get { return _battle_start_time; }
       set { _battle_start_time = value; }
     }
     private uint _battle_end_time;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"battle_end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint battle_end_time {
+      get { return _battle_end_time; }
       set { _battle_end_time = value; }
     }
     private int _battle_result;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"battle_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int battle_result {
+      get { return _battle_result; }
       set { _battle_result = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -638,6 +653,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"scene_map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong scene_map_id {
+      get { return _scene_map_id; }
       set { _scene_map_id = value; }
     }
     /// <summary>
@@ -648,18 +664,21 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint start_time {
+      get { return _start_time; }
       set { _start_time = value; }
     }
     private uint _end_time;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint end_time {
+      get { return _end_time; }
       set { _end_time = value; }
     }
     private int _result;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result {
+      get { return _result; }
       set { _result = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;

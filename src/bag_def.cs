@@ -31,14 +31,14 @@ namespace msg {
         }
 
         /// <summary>
-        /// selected and is_suit are write-only here; false is the default and is omitted on the
-        /// wire.
+        /// For selected and is_suit, false is the default and is omitted on the wire.
         /// </summary>
         private bool _selected = default(bool);
         [ProtoMember(3, IsRequired = false, Name = @"selected", DataFormat = DataFormat.Default)]
         [DefaultValue(default(bool))]
         public bool selected
         {
+            get { return _selected; }
             set { _selected = value; }
         }
 
@@ -47,6 +47,7 @@ namespace msg {
         [DefaultValue(default(bool))]
         public bool is_suit
         {
+            get { return _is_suit; }
             set { _is_suit = value; }
         }
 
@@ -86,6 +87,7 @@ namespace msg {
     [DefaultValue(default(ulong))]
     public ulong prop_id
     {
+      get { return _prop_id; }
       set { _prop_id = value; }
     }
     private uint _damage_value = default(uint);
@@ -93,6 +95,7 @@ namespace msg {
     [DefaultValue(default(uint))]
     public uint damage_value
     {
+      get { return _damage_value; }
       set { _damage_value = value; }
     }
     private IExtension extensionObject;
@@ -112,6 +115,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int zombie_type
     {
+      get { return _zombie_type; }
       set { _zombie_type = value; }
     }
     private int _level = default(int);
@@ -119,6 +123,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int level
     {
+      get { return _level; }
       set { _level = value; }
     }
     private int _times_use = default(int);
@@ -126,6 +131,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int times_use
     {
+      get { return _times_use; }
       set { _times_use = value; }
     }
     private int _times_infection = default(int);
@@ -133,6 +139,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int times_infection
     {
+      get { return _times_infection; }
       set { _times_infection = value; }
     }
     private int _times_be_killed = default(int);
@@ -140,6 +147,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int times_be_killed
     {
+      get { return _times_be_killed; }
       set { _times_be_killed = value; }
     }
     private int _play_time = default(int);
@@ -147,6 +155,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int play_time
     {
+      get { return _play_time; }
       set { _play_time = value; }
     }
     private IExtension extensionObject;
@@ -165,18 +174,21 @@ namespace msg {
         [ProtoMember(1, IsRequired = true, Name = @"mode_id", DataFormat = DataFormat.TwosComplement)]
         public int mode_id
         {
+            get { return _mode_id; }
             set { _mode_id = value; }
         }
         private int _buff_type;
         [ProtoMember(2, IsRequired = true, Name = @"buff_type", DataFormat = DataFormat.TwosComplement)]
         public int buff_type
         {
+            get { return _buff_type; }
             set { _buff_type = value; }
         }
         private int _buff_value;
         [ProtoMember(3, IsRequired = true, Name = @"buff_value", DataFormat = DataFormat.TwosComplement)]
         public int buff_value
         {
+            get { return _buff_value; }
             set { _buff_value = value; }
         }
         /// <summary>
@@ -187,6 +199,7 @@ namespace msg {
         [DefaultValue(default(uint))]
         public uint buy_time
         {
+            get { return _buy_time; }
             set { _buy_time = value; }
         }
         private IExtension extensionObject;

@@ -15,6 +15,7 @@ namespace msg {
     [DefaultValue(default(uint))]
     public uint player_rank
     {
+      get { return _player_rank; }
       set { _player_rank = value; }
     }
     private uint _left_cardnum;
@@ -22,6 +23,7 @@ namespace msg {
     [DefaultValue(default(uint))]
     public uint left_cardnum
     {
+      get { return _left_cardnum; }
       set { _left_cardnum = value; }
     }
     private uint _single_price;
@@ -77,6 +79,7 @@ namespace msg {
     [DefaultValue(true)]
     public bool win_gain
     {
+      get { return _win_gain; }
       set { _win_gain = value; }
     }
     /// <summary>

@@ -76,6 +76,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint upg_time
     {
+      get { return _upg_time; }
       set { _upg_time = value; }
     }
 
@@ -175,6 +176,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long clear_time
     {
+      get { return _clear_time; }
       set { _clear_time = value; }
     }
     /// <summary>
@@ -203,6 +205,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong id
     {
+      get { return _id; }
       set { _id = value; }
     }
     
@@ -211,6 +214,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint aid_time
     {
+      get { return _aid_time; }
       set { _aid_time = value; }
     }
     
@@ -222,6 +226,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int curr_times
     {
+      get { return _curr_times; }
       set { _curr_times = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -275,6 +280,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue("")]
     public string title_pic_id
     {
+      get { return _title_pic_id; }
       set { _title_pic_id = value; }
     }
     private byte[] _content = default(byte[]);
@@ -290,6 +296,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue("")]
     public string content_title
     {
+      get { return _content_title; }
       set { _content_title = value; }
     }
     private string _content_pic_id = "";

@@ -334,10 +334,6 @@ namespace msg {
         get { return _invite_result; }
         set { _invite_result = value; }
       }
-      /// <summary>
-      /// The member has a getter but no setter. Code outside this class cannot assign it through
-      /// the property.
-      /// </summary>
       [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"be_inviter_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue(null)]
       public msg.PlayerSimpleInfo be_inviter_info
@@ -345,6 +341,7 @@ namespace msg {
         // This returns the backing field directly, so callers receive the same instance rather
         // than a copy.
         get { return _be_inviter_info; }
+        set { _be_inviter_info = value; }
       }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -438,8 +435,7 @@ namespace msg {
   public partial class CSJoinTeamReq : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// team_id is the only required member, and the other fields may all be absent. profile and
-    /// pass_data expose getters only.
+    /// team_id is the only required member, and the other fields may all be absent.
     /// </summary>
     private uint _team_id;
       private msg.PlayerSimpleInfo _profile;
@@ -454,8 +450,7 @@ namespace msg {
         set { _team_id = value; }
       }
       /// <summary>
-      /// A getter-only reference property: code outside this class cannot assign it. When the field
-      /// is null it is not written.
+      /// When the field is null it is not written.
       /// </summary>
       [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue(null)]
@@ -463,6 +458,7 @@ namespace msg {
       {
         // This returns the stored instance, so changes made through it affect this message.
         get { return _profile; }
+        set { _profile = value; }
       }
 
       [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"roomsvr_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -488,14 +484,14 @@ namespace msg {
         set { _index = value; }
       }
       /// <summary>
-      /// pass_data follows the same pattern as profile: it has a getter only and is skipped on
-      /// write while it is null.
+      /// pass_data follows the same pattern as profile: it is skipped on write while it is null.
       /// </summary>
       [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"pass_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue(null)]
       public msg.MatchPlayerPassData pass_data
       {
         get { return _pass_data; }
+        set { _pass_data = value; }
       }
   
     private global::ProtoBuf.IExtension extensionObject;
