@@ -7,14 +7,12 @@ namespace msg {
     /// </summary>
     public Dsa2HomeSyncFortHomeReq() {}
     
-    /// <summary>
-    /// The properties expose only a getter. The value comes from the backing field.
-    /// </summary>
     private ulong _home_id;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"home_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong home_id {
       get { return _home_id; }
+      set { _home_id = value; }
     }
     
     private uint _map_id;
@@ -22,6 +20,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint map_id {
       get { return _map_id; }
+      set { _map_id = value; }
     }
     
     private uint _room_id;
@@ -29,6 +28,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint room_id {
       get { return _room_id; }
+      set { _room_id = value; }
     }
   
     private global::ProtoBuf.IExtension extensionObject;

@@ -278,6 +278,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rare_weapon_count
 		{
+			get { return _rare_weapon_count; }
 			set { _rare_weapon_count = value; }
 		}
 
@@ -314,6 +315,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint exp
 		{
+			get { return _exp; }
 			set { _exp = value; }
 		}
 

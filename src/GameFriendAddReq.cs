@@ -38,6 +38,7 @@ namespace msg{
 		public bool is_from_comrade
 		{
 			get { return _is_from_comrade; }
+			set { _is_from_comrade = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

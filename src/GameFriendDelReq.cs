@@ -23,6 +23,7 @@ namespace msg
 		public int reason
 		{
 			get { return _reason; }
+			set { _reason = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

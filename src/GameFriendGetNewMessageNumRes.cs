@@ -15,6 +15,7 @@ namespace msg{
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int result
 		{
+			get { return _result; }
 			set { _result = value; }
 		}
 		/// <summary>
@@ -24,6 +25,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int new_message_num
 		{
+			get { return _new_message_num; }
 			set { _new_message_num = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

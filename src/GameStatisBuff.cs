@@ -40,6 +40,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int absolute_value
 		{
+			get { return _absolute_value; }
 			set { _absolute_value = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -23,6 +23,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"game_end_reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int game_end_reason {
+      get { return _game_end_reason; }
       set { _game_end_reason = value; }
     }
 
@@ -70,6 +71,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"second_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong second_user_id {
+      get { return _second_user_id; }
       set { _second_user_id = value; }
     }
 
@@ -92,6 +94,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"match_mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int match_mode {
+      get { return _match_mode; }
       set { _match_mode = value; }
     }
 
@@ -131,6 +134,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"reconnect_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int reconnect_times {
+      get { return _reconnect_times; }
       set { _reconnect_times = value; }
     }
 
@@ -146,6 +150,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"total_player_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int total_player_count {
+      get { return _total_player_count; }
       set { _total_player_count = value; }
     }
     
@@ -160,6 +165,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"is_newbie", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_newbie {
+      get { return _is_newbie; }
       set { _is_newbie = value; }
     }
     
@@ -174,6 +180,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"total_take_damage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int total_take_damage {
+      get { return _total_take_damage; }
       set { _total_take_damage = value; }
     }
 
@@ -181,6 +188,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"requester_busid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint requester_busid {
+      get { return _requester_busid; }
       set { _requester_busid = value; }
     }
 
@@ -188,6 +196,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"is_valid_match", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int is_valid_match {
+      get { return _is_valid_match; }
       set { _is_valid_match = value; }
     }
 
@@ -195,6 +204,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"room_create_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong room_create_time {
+      get { return _room_create_time; }
       set { _room_create_time = value; }
     }
 

@@ -34,12 +34,14 @@
 					[ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"seat_index", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(int))]
 					public int seat_index
 					{
+						get { return _seat_index; }
 						set { _seat_index = value; }
 					}
 					private uint _zone_bus_id = default(uint);
 					[ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"zone_bus_id", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(uint))]
 					public uint zone_bus_id
 					{
+						get { return _zone_bus_id; }
 						set { _zone_bus_id = value; }
 					}
 					private int _zone_id = default(int);
@@ -50,12 +52,14 @@
 					[ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"zone_id", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(default(int))]
 					public int zone_id
 					{
+						get { return _zone_id; }
 						set { _zone_id = value; }
 					}
 					private bool _is_robot = default(bool);
 					[ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"is_robot", DataFormat = ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(default(bool))]
 					public bool is_robot
 					{
+						get { return _is_robot; }
 						set { _is_robot = value; }
 					}
 					private msg.PlayerSimpleInfo _profile = default(msg.PlayerSimpleInfo);
@@ -72,24 +76,28 @@
 					[ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ai_level", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)1)]
 					public int ai_level
 					{
+						get { return _ai_level; }
 						set { _ai_level = value; }
 					}
 					private bool _is_halfway_join = default(bool);
 					[ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"is_halfway_join", DataFormat = ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(default(bool))]
 					public bool is_halfway_join
 					{
+						get { return _is_halfway_join; }
 						set { _is_halfway_join = value; }
 					}
 					private bool _is_team = default(bool);
 					[ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"is_team", DataFormat = ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(default(bool))]
 					public bool is_team
 					{
+						get { return _is_team; }
 						set { _is_team = value; }
 					}
 					private bool _is_rand_map = default(bool);
 					[ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"is_rand_map", DataFormat = ProtoBuf.DataFormat.Default), System.ComponentModel.DefaultValue(default(bool))]
 					public bool is_rand_map
 					{
+						get { return _is_rand_map; }
 						set { _is_rand_map = value; }
 					}
 					private msg.MatchPlayerPassData _pass_data = default(msg.MatchPlayerPassData);

@@ -39,8 +39,7 @@ namespace msg
   using System;
 
   /// <summary>
-  /// One loot box for a map and boss pair; only prop_list can be read back, the scalars are
-  /// set-only.
+  /// One loot box for a map and boss pair.
   /// </summary>
   [System.Serializable, ProtoBuf.ProtoContract(Name=@"MultiPVEDropBox")]
   public class MultiPVEDropBox : ProtoBuf.IExtensible
@@ -51,18 +50,21 @@ namespace msg
     [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"map_id", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
     public uint map_id
     {
+      get { return _map_id; }
       set { _map_id = value; }
     }
     private int _boss_id = default(int);
     [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"boss_id", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int boss_id
     {
+      get { return _boss_id; }
       set { _boss_id = value; }
     }
     private int _box_type = default(int);
     [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"box_type", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int box_type
     {
+      get { return _box_type; }
       set { _box_type = value; }
     }
     private readonly System.Collections.Generic.List<msg.MultiPVEDropProp> _prop_list = new System.Collections.Generic.List<msg.MultiPVEDropProp>();
@@ -112,8 +114,7 @@ namespace msg
   using System;
 
   /// <summary>
-  /// One weighted entry in a box. Only prop has a getter; probability, rank_need and is_broadcast
-  /// can be set but not read back.
+  /// One weighted entry in a box.
   /// </summary>
   [System.Serializable, ProtoBuf.ProtoContract(Name=@"MultiPVEDropProp")]
   public class MultiPVEDropProp : ProtoBuf.IExtensible
@@ -131,12 +132,14 @@ namespace msg
     [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"probability", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int probability
     {
+      get { return _probability; }
       set { _probability = value; }
     }
     private int _rank_need = default(int);
     [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank_need", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int rank_need
     {
+      get { return _rank_need; }
       set { _rank_need = value; }
     }
     private int _is_broadcast = default(int);
@@ -146,6 +149,7 @@ namespace msg
     [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"is_broadcast", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int is_broadcast
     {
+      get { return _is_broadcast; }
       set { _is_broadcast = value; }
     }
     private ProtoBuf.IExtension extensionObject;

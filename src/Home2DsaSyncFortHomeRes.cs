@@ -14,6 +14,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -21,6 +22,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"room_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint room_id {
+      get { return _room_id; }
       set { _room_id = value; }
     }
 
@@ -28,6 +30,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"map_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint map_id {
+      get { return _map_id; }
       set { _map_id = value; }
     }
 

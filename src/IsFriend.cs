@@ -14,6 +14,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong player_id {
       get { return _player_id; }
+      set { _player_id = value; }
     }
 
     private pb::IExtension extensionObject;
@@ -28,6 +29,7 @@ namespace msg {
     private int _result;
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int result {
+      get { return _result; }
       set { _result = value; }
     }
 
@@ -35,6 +37,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_friend", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool is_friend {
+      get { return _is_friend; }
       set { _is_friend = value; }
     }
 

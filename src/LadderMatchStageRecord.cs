@@ -22,6 +22,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int score {
+      get { return _score; }
       set { _score = value; }
     }
 
@@ -37,6 +38,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"match_mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int match_mode {
+      get { return _match_mode; }
       set { _match_mode = value; }
     }
 
@@ -44,6 +46,7 @@ namespace msg {
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"record_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long record_time {
+      get { return _record_time; }
       set { _record_time = value; }
     }
 

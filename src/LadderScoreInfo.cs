@@ -14,19 +14,17 @@ namespace msg
     public LadderScoreInfo() {}
     
     private int _ladder_score = default(int);
-    /// <summary>
-    /// Most members here are set-only, so protobuf-net writes into the backing fields on
-    /// deserialize but nothing in this class reads them back out.
-    /// </summary>
     [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ladder_score", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int ladder_score
     {
+      get { return _ladder_score; }
       set { _ladder_score = value; }
     }
     private int _today_add = default(int);
     [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"today_add", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int today_add
     {
+      get { return _today_add; }
       set { _today_add = value; }
     }
     private uint _last_write_time = default(uint);
@@ -37,18 +35,21 @@ namespace msg
     [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"last_write_time", DataFormat = ProtoBuf.DataFormat.FixedSize), DefaultValue(default(uint))]
     public uint last_write_time
     {
+      get { return _last_write_time; }
       set { _last_write_time = value; }
     }
     private int _history_highest_ladder_score = default(int);
     [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"history_highest_ladder_score", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int history_highest_ladder_score
     {
+      get { return _history_highest_ladder_score; }
       set { _history_highest_ladder_score = value; }
     }
     private int _clear_score = default(int);
     [ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"clear_score", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int clear_score
     {
+      get { return _clear_score; }
       set { _clear_score = value; }
     }
     private ulong _clear_score_time = default(ulong);
@@ -59,18 +60,21 @@ namespace msg
     [ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"clear_score_time", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(ulong))]
     public ulong clear_score_time
     {
+      get { return _clear_score_time; }
       set { _clear_score_time = value; }
     }
     private uint _drop_timestamp = default(uint);
     [ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"drop_timestamp", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
     public uint drop_timestamp
     {
+      get { return _drop_timestamp; }
       set { _drop_timestamp = value; }
     }
     private int _today_drop_times = default(int);
     [ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"today_drop_times", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int today_drop_times
     {
+      get { return _today_drop_times; }
       set { _today_drop_times = value; }
     }
     /// <summary>
@@ -92,6 +96,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_season
     {
+      get { return _ladder_season; }
       set { _ladder_season = value; }
     }
     private int _ladder_level = default(int);
@@ -99,6 +104,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_level
     {
+      get { return _ladder_level; }
       set { _ladder_level = value; }
     }
     private int _ladder_stage = default(int);
@@ -106,6 +112,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_stage
     {
+      get { return _ladder_stage; }
       set { _ladder_stage = value; }
     }
     private ProtoBuf.IExtension extensionObject;

@@ -25,8 +25,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int winning_camp
         {
-            // The property has a setter but no getter, so outside code can assign winning_camp and
-            // never read it back from this type.
+            get { return _winning_camp; }
             set { _winning_camp = value; }
         }
 
@@ -35,6 +34,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_count
         {
+            get { return _human_count; }
             set { _human_count = value; }
         }
 
@@ -43,6 +43,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int commander_count
         {
+            get { return _commander_count; }
             set { _commander_count = value; }
         }
 
@@ -51,6 +52,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_vote_count
         {
+            get { return _human_vote_count; }
             set { _human_vote_count = value; }
         }
 
@@ -59,6 +61,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int commander_vote_count
         {
+            get { return _commander_vote_count; }
             set { _commander_vote_count = value; }
         }
 
@@ -67,6 +70,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_kill
         {
+            get { return _human_kill; }
             set { _human_kill = value; }
         }
 
@@ -75,6 +79,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int human_bekilled
         {
+            get { return _human_bekilled; }
             set { _human_bekilled = value; }
         }
 
@@ -91,6 +96,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint human_get_damage
         {
+            get { return _human_get_damage; }
             set { _human_get_damage = value; }
         }
 
@@ -99,6 +105,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_becalled_times
         {
+            get { return _titan_becalled_times; }
             set { _titan_becalled_times = value; }
         }
 
@@ -107,6 +114,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_attack_times
         {
+            get { return _titan_attack_times; }
             set { _titan_attack_times = value; }
         }
 
@@ -115,6 +123,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_hit_times
         {
+            get { return _titan_hit_times; }
             set { _titan_hit_times = value; }
         }
 
@@ -123,6 +132,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int titan_kill
         {
+            get { return _titan_kill; }
             set { _titan_kill = value; }
         }
 
@@ -134,6 +144,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint titan_survive_time
         {
+            get { return _titan_survive_time; }
             set { _titan_survive_time = value; }
         }
 

@@ -185,27 +185,24 @@ namespace msg
       set { _UpgradeType = value; }
     }
   
-    /// <summary>
-    /// This property has only a setter, so the value can be deserialized but other code cannot read
-    /// it through the property.
-    /// </summary>
     private ulong _BaseWeaponId = default(ulong);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"BaseWeaponId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong BaseWeaponId
     {
+      get { return _BaseWeaponId; }
       set { _BaseWeaponId = value; }
     }
   
     /// <summary>
-    /// Like BaseWeaponId, this is write-only; tag 4 here differs from tag 7 for the same name in
-    /// the request, so the two classes are not interchangeable on the wire.
+    /// Tag 4 here differs from tag 7 for the same name in the request, so the two classes are not interchangeable on the wire.
     /// </summary>
     private ulong _BaseWeaponGId = default(ulong);
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"BaseWeaponGId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong BaseWeaponGId
     {
+      get { return _BaseWeaponGId; }
       set { _BaseWeaponGId = value; }
     }
   
@@ -386,15 +383,12 @@ namespace msg
       get { return _result; }
       set { _result = value; }
     }
-    /// <summary>
-    /// weapon_gid and select_index in this reply are write-only, so the client can deserialize them
-    /// but cannot read them through these properties.
-    /// </summary>
     private ulong _weapon_gid = default(ulong);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"weapon_gid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong weapon_gid
     {
+      get { return _weapon_gid; }
       set { _weapon_gid = value; }
     }
     private int _select_index = default(int);
@@ -402,6 +396,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int select_index
     {
+      get { return _select_index; }
       set { _select_index = value; }
     }
     /// <summary>

@@ -3,16 +3,13 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSWorldChat_ClearMessage_Req")]
   public partial class CSWorldChat_ClearMessage_Req : global::ProtoBuf.IExtensible
   {
-    /// <summary>
-    /// This property has only a getter and the field is never assigned here, so outgoing requests
-    /// built through this class carry zero unless another part of the partial class sets it.
-    /// </summary>
     private ulong _clear_player_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clear_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong clear_player_id
     {
       get { return _clear_player_id; }
+      set { _clear_player_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -22,15 +19,12 @@ namespace msg
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CSWorldChat_ClearMessage_Res")]
   public partial class CSWorldChat_ClearMessage_Res : global::ProtoBuf.IExtensible
   {
-    /// <summary>
-    /// The reply result is write-only, so deserialization can fill it but callers cannot read it
-    /// through the property.
-    /// </summary>
     private int _result = default(int);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -53,16 +47,13 @@ namespace msg
       get { return _next_message_seq; }
       set { _next_message_seq = value; }
     }
-    /// <summary>
-    /// max_message_count has no setter, so it stays at zero unless another part of the partial
-    /// class assigns the field.
-    /// </summary>
     private uint _max_message_count = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"max_message_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint max_message_count
     {
       get { return _max_message_count; }
+      set { _max_message_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

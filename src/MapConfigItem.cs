@@ -4,7 +4,7 @@ namespace msg
   using System;
 
   /// <summary>
-  /// One map layout entry; all members are set-only, so values are only written in by decoding.
+  /// One map layout entry.
   /// </summary>
   [System.Serializable, ProtoBuf.ProtoContract(Name=@"MapConfigItem")]
   public class MapConfigItem : ProtoBuf.IExtensible
@@ -15,36 +15,42 @@ namespace msg
     [ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"MapId", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(uint))]
     public uint MapId
     {
+      get { return _MapId; }
       set { _MapId = value; }
     }
     private int _CenterX = default(int);
     [ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"CenterX", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int CenterX
     {
+      get { return _CenterX; }
       set { _CenterX = value; }
     }
     private int _CenterY = default(int);
     [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"CenterY", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int CenterY
     {
+      get { return _CenterY; }
       set { _CenterY = value; }
     }
     private int _Width = default(int);
     [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"Width", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int Width
     {
+      get { return _Width; }
       set { _Width = value; }
     }
     private int _Height = default(int);
     [ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"Height", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int Height
     {
+      get { return _Height; }
       set { _Height = value; }
     }
     private int _Spacing = default(int);
     [ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"Spacing", DataFormat = ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
     public int Spacing
     {
+      get { return _Spacing; }
       set { _Spacing = value; }
     }
     /// <summary>

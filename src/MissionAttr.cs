@@ -19,13 +19,11 @@ namespace msg
       get { return _id; }
       set { _id = value; }
     }
-    /// <summary>
-    /// type is set-only; the decoded value is stored but never exposed.
-    /// </summary>
     private int _type;
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"type", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int type
     {
+      get { return _type; }
       set { _type = value; }
     }
     private int _stage = (int)0;

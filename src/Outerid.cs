@@ -35,6 +35,7 @@ namespace msg
     public uint camp
     {
       get { return _camp; }
+      set { _camp = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -55,6 +56,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     
@@ -63,6 +65,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong room_id
     {
+      get { return _room_id; }
       set { _room_id = value; }
     }
     
@@ -86,6 +89,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint camp
     {
+      get { return _camp; }
       set { _camp = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -108,6 +112,7 @@ namespace msg
     public ulong room_id
     {
       get { return _room_id; }
+      set { _room_id = value; }
     }
   
     /// <summary>
@@ -119,6 +124,7 @@ namespace msg
     public uint destroy_reason
     {
       get { return _destroy_reason; }
+      set { _destroy_reason = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -135,6 +141,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     
@@ -147,6 +154,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong room_id
     {
+      get { return _room_id; }
       set { _room_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -169,6 +177,7 @@ namespace msg
     public ulong room_id
     {
       get { return _room_id; }
+      set { _room_id = value; }
     }
   
     private uint _member_id = default(uint);
@@ -177,6 +186,7 @@ namespace msg
     public uint member_id
     {
       get { return _member_id; }
+      set { _member_id = value; }
     }
   
     /// <summary>
@@ -189,6 +199,7 @@ namespace msg
     public byte[] open_id
     {
       get { return _open_id; }
+      set { _open_id = value; }
     }
   
     private uint _exit_reason = default(uint);
@@ -197,6 +208,7 @@ namespace msg
     public uint exit_reason
     {
       get { return _exit_reason; }
+      set { _exit_reason = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -213,6 +225,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     
@@ -221,6 +234,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong room_id
     {
+      get { return _room_id; }
       set { _room_id = value; }
     }
     
@@ -233,6 +247,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint member_id
     {
+      get { return _member_id; }
       set { _member_id = value; }
     }
     
@@ -254,6 +269,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint member_count
     {
+      get { return _member_count; }
       set { _member_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -285,6 +301,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint member_id
     {
+      get { return _member_id; }
       set { _member_id = value; }
     }
     
@@ -302,6 +319,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint member_count
     {
+      get { return _member_count; }
       set { _member_count = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -331,6 +349,7 @@ namespace msg
     public ulong room_id
     {
       get { return _room_id; }
+      set { _room_id = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -347,6 +366,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int result
     {
+      get { return _result; }
       set { _result = value; }
     }
     
@@ -355,6 +375,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong room_id
     {
+      get { return _room_id; }
       set { _room_id = value; }
     }
     

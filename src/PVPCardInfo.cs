@@ -75,6 +75,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_card_time
         {
+            get { return _last_card_time; }
             set { _last_card_time = value; }
         }
 
@@ -110,6 +111,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(uint))]
         public uint last_buy_card_time
         {
+            get { return _last_buy_card_time; }
             set { _last_buy_card_time = value; }
         }
 

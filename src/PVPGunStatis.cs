@@ -48,6 +48,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int weapon_type
         {
+            get { return _weapon_type; }
             set { _weapon_type = value; }
         }
 
@@ -55,12 +56,14 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int weapon_id
         {
+            get { return _weapon_id; }
             set { _weapon_id = value; }
         }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"times_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill
         {
+            get { return _times_kill; }
             set { _times_kill = value; }
         }
 
@@ -68,6 +71,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_be_kill
         {
+            get { return _times_be_kill; }
             set { _times_be_kill = value; }
         }
 
@@ -75,6 +79,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_head_shot
         {
+            get { return _times_head_shot; }
             set { _times_head_shot = value; }
         }
 
@@ -82,6 +87,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int damage_value
         {
+            get { return _damage_value; }
             set { _damage_value = value; }
         }
 
@@ -89,6 +95,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int number_shot_bullet
         {
+            get { return _number_shot_bullet; }
             set { _number_shot_bullet = value; }
         }
 
@@ -96,6 +103,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int number_shot_bullet_hit
         {
+            get { return _number_shot_bullet_hit; }
             set { _number_shot_bullet_hit = value; }
         }
 
@@ -103,12 +111,14 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int number_shot_bullet_hit_head
         {
+            get { return _number_shot_bullet_hit_head; }
             set { _number_shot_bullet_hit_head = value; }
         }
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"times_kill_distance_less10", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less10
         {
+            get { return _times_kill_distance_less10; }
             set { _times_kill_distance_less10 = value; }
         }
 
@@ -116,6 +126,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_less25
         {
+            get { return _times_kill_distance_less25; }
             set { _times_kill_distance_less25 = value; }
         }
 
@@ -123,6 +134,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_distance_more25
         {
+            get { return _times_kill_distance_more25; }
             set { _times_kill_distance_more25 = value; }
         }
 
@@ -130,6 +142,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int times_kill_penetrate_wall
         {
+            get { return _times_kill_penetrate_wall; }
             set { _times_kill_penetrate_wall = value; }
         }
 
@@ -137,6 +150,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int use_count
         {
+            get { return _use_count; }
             set { _use_count = value; }
         }
 
@@ -147,6 +161,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int use_time
         {
+            get { return _use_time; }
             set { _use_time = value; }
         }
         /// <summary>

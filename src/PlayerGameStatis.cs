@@ -49,6 +49,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
+			get { return _clan_id; }
 			set { _clan_id = value; }
 		}
 		private int _clan_level = default(int);
@@ -56,6 +57,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int clan_level
 		{
+			get { return _clan_level; }
 			set { _clan_level = value; }
 		}
 		private byte[] _clan_name = null;
@@ -103,6 +105,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int monthcard_level
 		{
+			get { return _monthcard_level; }
 			set { _monthcard_level = value; }
 		}
 		private uint _ex_vip_flag = default(uint);
@@ -134,6 +137,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_team
 		{
+			get { return _is_team; }
 			set { _is_team = value; }
 		}
 		private uint _svip_level = default(uint);
@@ -141,6 +145,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint svip_level
 		{
+			get { return _svip_level; }
 			set { _svip_level = value; }
 		}
 		private int _camp = default(int);
@@ -156,6 +161,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_first_kill
 		{
+			get { return _times_first_kill; }
 			set { _times_first_kill = value; }
 		}
 		private int _times_last_kill = default(int);
@@ -163,6 +169,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_last_kill
 		{
+			get { return _times_last_kill; }
 			set { _times_last_kill = value; }
 		}
 		private int _times_been_first_kill = default(int);
@@ -170,6 +177,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_been_first_kill
 		{
+			get { return _times_been_first_kill; }
 			set { _times_been_first_kill = value; }
 		}
 		private int _times_been_last_kill = default(int);
@@ -177,6 +185,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_been_last_kill
 		{
+			get { return _times_been_last_kill; }
 			set { _times_been_last_kill = value; }
 		}
 		private int _times_kill_throwing_weapon = default(int);
@@ -184,6 +193,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_kill_throwing_weapon
 		{
+			get { return _times_kill_throwing_weapon; }
 			set { _times_kill_throwing_weapon = value; }
 		}
 		private int _times_kill_melee_weapon = default(int);
@@ -191,6 +201,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_kill_melee_weapon
 		{
+			get { return _times_kill_melee_weapon; }
 			set { _times_kill_melee_weapon = value; }
 		}
 		private int _times_kill_penetrate_wall = default(int);
@@ -198,6 +209,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_kill_penetrate_wall
 		{
+			get { return _times_kill_penetrate_wall; }
 			set { _times_kill_penetrate_wall = value; }
 		}
 		private int _times_kill_double = default(int);
@@ -205,6 +217,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_kill_double
 		{
+			get { return _times_kill_double; }
 			set { _times_kill_double = value; }
 		}
 		/// <summary>
@@ -224,6 +237,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_be_killed_headshot
 		{
+			get { return _times_be_killed_headshot; }
 			set { _times_be_killed_headshot = value; }
 		}
 		private int _times_be_killed;
@@ -239,6 +253,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_headshot
 		{
+			get { return _times_headshot; }
 			set { _times_headshot = value; }
 		}
 		private int _top_continuous_kill = default(int);
@@ -246,6 +261,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int top_continuous_kill
 		{
+			get { return _top_continuous_kill; }
 			set { _top_continuous_kill = value; }
 		}
 		private int _times_throw_weapon = default(int);
@@ -253,6 +269,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_throw_weapon
 		{
+			get { return _times_throw_weapon; }
 			set { _times_throw_weapon = value; }
 		}
 		private int _score;
@@ -324,6 +341,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_hidden_score
 		{
+			get { return _award_hidden_score; }
 			set { _award_hidden_score = value; }
 		}
 		private int _today_award_ladder_score = default(int);
@@ -339,6 +357,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int last_history_highest_ladder_score
 		{
+			get { return _last_history_highest_ladder_score; }
 			set { _last_history_highest_ladder_score = value; }
 		}
 		/// <summary>
@@ -362,6 +381,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int today_drop_times
 		{
+			get { return _today_drop_times; }
 			set { _today_drop_times = value; }
 		}
 		private int _ladder_season = default(int);
@@ -369,6 +389,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int ladder_season
 		{
+			get { return _ladder_season; }
 			set { _ladder_season = value; }
 		}
 		/// <summary>
@@ -404,6 +425,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_ladder_base
 		{
+			get { return _award_ladder_base; }
 			set { _award_ladder_base = value; }
 		}
 		private int _award_ladder_camp_value = default(int);
@@ -411,6 +433,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_ladder_camp_value
 		{
+			get { return _award_ladder_camp_value; }
 			set { _award_ladder_camp_value = value; }
 		}
 		private int _award_ladder_ace_value = default(int);
@@ -418,6 +441,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_ladder_ace_value
 		{
+			get { return _award_ladder_ace_value; }
 			set { _award_ladder_ace_value = value; }
 		}
 		private int _award_ladder_new_fish = default(int);
@@ -425,6 +449,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_ladder_new_fish
 		{
+			get { return _award_ladder_new_fish; }
 			set { _award_ladder_new_fish = value; }
 		}
 		private int _award_ladder_mode_add = default(int);
@@ -432,6 +457,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_ladder_mode_add
 		{
+			get { return _award_ladder_mode_add; }
 			set { _award_ladder_mode_add = value; }
 		}
 		private int _award_ladder_halfway_join = default(int);
@@ -439,6 +465,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int award_ladder_halfway_join
 		{
+			get { return _award_ladder_halfway_join; }
 			set { _award_ladder_halfway_join = value; }
 		}
 		/// <summary>
@@ -464,6 +491,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int current_exp
 		{
+			get { return _current_exp; }
 			set { _current_exp = value; }
 		}
 		private int _next_level_exp = default(int);
@@ -471,6 +499,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int next_level_exp
 		{
+			get { return _next_level_exp; }
 			set { _next_level_exp = value; }
 		}
 		private readonly List<Prop> _gain_props = new List<Prop>();
@@ -484,6 +513,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int got_ace_times
 		{
+			get { return _got_ace_times; }
 			set { _got_ace_times = value; }
 		}
 		private int _plant_defuse_c4_times = default(int);
@@ -491,6 +521,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int plant_defuse_c4_times
 		{
+			get { return _plant_defuse_c4_times; }
 			set { _plant_defuse_c4_times = value; }
 		}
 		private int _total_take_damage;
@@ -506,6 +537,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int total_get_damage
 		{
+			get { return _total_get_damage; }
 			set { _total_get_damage = value; }
 		}
 		private int _survival_time;
@@ -539,6 +571,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_human
 		{
+			get { return _times_human; }
 			set { _times_human = value; }
 		}
 		private int _times_human_kill_zombie = default(int);
@@ -546,6 +579,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_human_kill_zombie
 		{
+			get { return _times_human_kill_zombie; }
 			set { _times_human_kill_zombie = value; }
 		}
 		private int _damage_human_attack_zombie = default(int);
@@ -553,6 +587,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int damage_human_attack_zombie
 		{
+			get { return _damage_human_attack_zombie; }
 			set { _damage_human_attack_zombie = value; }
 		}
 		private int _times_human_be_infected = default(int);
@@ -560,6 +595,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_human_be_infected
 		{
+			get { return _times_human_be_infected; }
 			set { _times_human_be_infected = value; }
 		}
 		private int _times_human_kill_zombie_by_melee = default(int);
@@ -567,6 +603,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_human_kill_zombie_by_melee
 		{
+			get { return _times_human_kill_zombie_by_melee; }
 			set { _times_human_kill_zombie_by_melee = value; }
 		}
 		private int _times_hero = default(int);
@@ -574,6 +611,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_hero
 		{
+			get { return _times_hero; }
 			set { _times_hero = value; }
 		}
 		private int _times_hero_win = default(int);
@@ -581,6 +619,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_hero_win
 		{
+			get { return _times_hero_win; }
 			set { _times_hero_win = value; }
 		}
 		private int _times_hero_lose = default(int);
@@ -588,6 +627,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_hero_lose
 		{
+			get { return _times_hero_lose; }
 			set { _times_hero_lose = value; }
 		}
 		private int _times_hero_kill_zombie = default(int);
@@ -595,6 +635,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_hero_kill_zombie
 		{
+			get { return _times_hero_kill_zombie; }
 			set { _times_hero_kill_zombie = value; }
 		}
 		private int _times_hero_kill_zombie_by_melee = default(int);
@@ -602,6 +643,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_hero_kill_zombie_by_melee
 		{
+			get { return _times_hero_kill_zombie_by_melee; }
 			set { _times_hero_kill_zombie_by_melee = value; }
 		}
 		private int _times_zombie = default(int);
@@ -609,6 +651,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_zombie
 		{
+			get { return _times_zombie; }
 			set { _times_zombie = value; }
 		}
 		private int _times_zombie_infect_human = default(int);
@@ -616,6 +659,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_zombie_infect_human
 		{
+			get { return _times_zombie_infect_human; }
 			set { _times_zombie_infect_human = value; }
 		}
 		private int _times_zombie_be_killed = default(int);
@@ -623,6 +667,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_zombie_be_killed
 		{
+			get { return _times_zombie_be_killed; }
 			set { _times_zombie_be_killed = value; }
 		}
 		private int _times_zombie_kill_hero = default(int);
@@ -630,6 +675,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_zombie_kill_hero
 		{
+			get { return _times_zombie_kill_hero; }
 			set { _times_zombie_kill_hero = value; }
 		}
 		private int _times_terminator = default(int);
@@ -637,6 +683,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_terminator
 		{
+			get { return _times_terminator; }
 			set { _times_terminator = value; }
 		}
 		private int _times_terminator_kill_hero = default(int);
@@ -644,6 +691,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_terminator_kill_hero
 		{
+			get { return _times_terminator_kill_hero; }
 			set { _times_terminator_kill_hero = value; }
 		}
 		private int _times_terminator_infect_human = default(int);
@@ -651,6 +699,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_terminator_infect_human
 		{
+			get { return _times_terminator_infect_human; }
 			set { _times_terminator_infect_human = value; }
 		}
 		/// <summary>
@@ -669,6 +718,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_zombie_back_human
 		{
+			get { return _times_zombie_back_human; }
 			set { _times_zombie_back_human = value; }
 		}
 		private readonly List<PVPGunStatis> _gun_statis = new List<PVPGunStatis>();
@@ -689,6 +739,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int consume_diamond
 		{
+			get { return _consume_diamond; }
 			set { _consume_diamond = value; }
 		}
 		/// <summary>
@@ -715,6 +766,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int pvp_kd
 		{
+			get { return _pvp_kd; }
 			set { _pvp_kd = value; }
 		}
 		private int _hidden_score = default(int);
@@ -722,6 +774,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int hidden_score
 		{
+			get { return _hidden_score; }
 			set { _hidden_score = value; }
 		}
 		private int _consume_game_points = default(int);
@@ -729,6 +782,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int consume_game_points
 		{
+			get { return _consume_game_points; }
 			set { _consume_game_points = value; }
 		}
 		private int _t_be_killed_in_10s = default(int);
@@ -736,6 +790,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int t_be_killed_in_10s
 		{
+			get { return _t_be_killed_in_10s; }
 			set { _t_be_killed_in_10s = value; }
 		}
 		private int _t_be_killed_in_sec_10s = default(int);
@@ -743,6 +798,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int t_be_killed_in_sec_10s
 		{
+			get { return _t_be_killed_in_sec_10s; }
 			set { _t_be_killed_in_sec_10s = value; }
 		}
 		private readonly List<CatPropUseStat> _cat_prop_use_stats = new List<CatPropUseStat>();
@@ -756,6 +812,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_ct_kill_t
 		{
+			get { return _times_ct_kill_t; }
 			set { _times_ct_kill_t = value; }
 		}
 		private int _times_t_hiding_succ = default(int);
@@ -763,6 +820,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_t_hiding_succ
 		{
+			get { return _times_t_hiding_succ; }
 			set { _times_t_hiding_succ = value; }
 		}
 		private int _gain_type = default(int);
@@ -802,6 +860,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool half_way_join
 		{
+			get { return _half_way_join; }
 			set { _half_way_join = value; }
 		}
 		private int _pay_warm_count = default(int);
@@ -809,6 +868,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int pay_warm_count
 		{
+			get { return _pay_warm_count; }
 			set { _pay_warm_count = value; }
 		}
 		private int _battle_warm_count = default(int);
@@ -816,6 +876,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int battle_warm_count
 		{
+			get { return _battle_warm_count; }
 			set { _battle_warm_count = value; }
 		}
 		private int _times_use_rebirth_coin = default(int);
@@ -823,6 +884,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_use_rebirth_coin
 		{
+			get { return _times_use_rebirth_coin; }
 			set { _times_use_rebirth_coin = value; }
 		}
 		/// <summary>
@@ -834,6 +896,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint src_dev
 		{
+			get { return _src_dev; }
 			set { _src_dev = value; }
 		}
 		private uint _aver_ping = default(uint);
@@ -841,6 +904,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint aver_ping
 		{
+			get { return _aver_ping; }
 			set { _aver_ping = value; }
 		}
 		private uint _min_ping = default(uint);
@@ -848,6 +912,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint min_ping
 		{
+			get { return _min_ping; }
 			set { _min_ping = value; }
 		}
 		private uint _max_ping = default(uint);
@@ -855,6 +920,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint max_ping
 		{
+			get { return _max_ping; }
 			set { _max_ping = value; }
 		}
 		private uint _stdev_ping = default(uint);
@@ -862,6 +928,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint stdev_ping
 		{
+			get { return _stdev_ping; }
 			set { _stdev_ping = value; }
 		}
 		/// <summary>
@@ -873,6 +940,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint client_ip
 		{
+			get { return _client_ip; }
 			set { _client_ip = value; }
 		}
 		private uint _ds_svr_ip = default(uint);
@@ -880,6 +948,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ds_svr_ip
 		{
+			get { return _ds_svr_ip; }
 			set { _ds_svr_ip = value; }
 		}
 		private uint _ds_listen_ip = default(uint);
@@ -887,6 +956,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ds_listen_ip
 		{
+			get { return _ds_listen_ip; }
 			set { _ds_listen_ip = value; }
 		}
 		/// <summary>
@@ -898,6 +968,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ds_listen_port
 		{
+			get { return _ds_listen_port; }
 			set { _ds_listen_port = value; }
 		}
 		/// <summary>
@@ -956,6 +1027,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint ping_times
 		{
+			get { return _ping_times; }
 			set { _ping_times = value; }
 		}
 		private uint _dup_ack_times = default(uint);
@@ -963,6 +1035,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint dup_ack_times
 		{
+			get { return _dup_ack_times; }
 			set { _dup_ack_times = value; }
 		}
 		private uint _rewrite_times = default(uint);
@@ -970,6 +1043,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint rewrite_times
 		{
+			get { return _rewrite_times; }
 			set { _rewrite_times = value; }
 		}
 		private uint _wnzp_request_times = default(uint);
@@ -977,6 +1051,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint wnzp_request_times
 		{
+			get { return _wnzp_request_times; }
 			set { _wnzp_request_times = value; }
 		}
 		private uint _reconnect_times = default(uint);
@@ -984,6 +1059,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint reconnect_times
 		{
+			get { return _reconnect_times; }
 			set { _reconnect_times = value; }
 		}
 		private uint _position_pull_times = default(uint);
@@ -991,6 +1067,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint position_pull_times
 		{
+			get { return _position_pull_times; }
 			set { _position_pull_times = value; }
 		}
 		private uint _kick_reason = default(uint);
@@ -998,6 +1075,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint kick_reason
 		{
+			get { return _kick_reason; }
 			set { _kick_reason = value; }
 		}
 		private bool _is_daily_first_game = default(bool);
@@ -1005,6 +1083,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_daily_first_game
 		{
+			get { return _is_daily_first_game; }
 			set { _is_daily_first_game = value; }
 		}
 		/// <summary>
@@ -1054,6 +1133,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint data_flag
 		{
+			get { return _data_flag; }
 			set { _data_flag = value; }
 		}
 		private int _win_rounds = default(int);
@@ -1061,6 +1141,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int win_rounds
 		{
+			get { return _win_rounds; }
 			set { _win_rounds = value; }
 		}
 		private int _lose_rounds = default(int);
@@ -1068,6 +1149,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int lose_rounds
 		{
+			get { return _lose_rounds; }
 			set { _lose_rounds = value; }
 		}
 		private readonly List<int> _display_value_list = new List<int>();
@@ -1082,6 +1164,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int weak_point_damage
 		{
+			get { return _weak_point_damage; }
 			set { _weak_point_damage = value; }
 		}
 		private int _weak_point_hit_times = default(int);
@@ -1089,6 +1172,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int weak_point_hit_times
 		{
+			get { return _weak_point_hit_times; }
 			set { _weak_point_hit_times = value; }
 		}
 		private int _number_shot_bullet = default(int);
@@ -1096,6 +1180,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int number_shot_bullet
 		{
+			get { return _number_shot_bullet; }
 			set { _number_shot_bullet = value; }
 		}
 		private bool _is_first_win = default(bool);
@@ -1103,6 +1188,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_first_win
 		{
+			get { return _is_first_win; }
 			set { _is_first_win = value; }
 		}
 		private int _daily_play_count = default(int);
@@ -1110,6 +1196,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int daily_play_count
 		{
+			get { return _daily_play_count; }
 			set { _daily_play_count = value; }
 		}
 		private ulong _role_id = default(ulong);
@@ -1135,6 +1222,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_be_killed_throw_weapon
 		{
+			get { return _times_be_killed_throw_weapon; }
 			set { _times_be_killed_throw_weapon = value; }
 		}
 		private int _abnormal_ping_times = default(int);
@@ -1142,6 +1230,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int abnormal_ping_times
 		{
+			get { return _abnormal_ping_times; }
 			set { _abnormal_ping_times = value; }
 		}
 		private int _max_fps = default(int);
@@ -1149,6 +1238,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int max_fps
 		{
+			get { return _max_fps; }
 			set { _max_fps = value; }
 		}
 		private int _min_fps = default(int);
@@ -1156,6 +1246,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int min_fps
 		{
+			get { return _min_fps; }
 			set { _min_fps = value; }
 		}
 		private int _average_fps = default(int);
@@ -1163,6 +1254,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int average_fps
 		{
+			get { return _average_fps; }
 			set { _average_fps = value; }
 		}
 		private int _abnormal_fps_times = default(int);
@@ -1170,6 +1262,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int abnormal_fps_times
 		{
+			get { return _abnormal_fps_times; }
 			set { _abnormal_fps_times = value; }
 		}
 		private int _abfpstimes_under_abping = default(int);
@@ -1177,6 +1270,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int abfpstimes_under_abping
 		{
+			get { return _abfpstimes_under_abping; }
 			set { _abfpstimes_under_abping = value; }
 		}
 		private int _max_singal_level = default(int);
@@ -1184,6 +1278,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int max_singal_level
 		{
+			get { return _max_singal_level; }
 			set { _max_singal_level = value; }
 		}
 		private int _min_singal_level = default(int);
@@ -1191,6 +1286,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int min_singal_level
 		{
+			get { return _min_singal_level; }
 			set { _min_singal_level = value; }
 		}
 		private int _average_singal_level = default(int);
@@ -1198,6 +1294,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int average_singal_level
 		{
+			get { return _average_singal_level; }
 			set { _average_singal_level = value; }
 		}
 		private int _abnormal_singal_level_times = default(int);
@@ -1205,6 +1302,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int abnormal_singal_level_times
 		{
+			get { return _abnormal_singal_level_times; }
 			set { _abnormal_singal_level_times = value; }
 		}
 		private int _absingalleveltimes_under_abping = default(int);
@@ -1212,6 +1310,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int absingalleveltimes_under_abping
 		{
+			get { return _absingalleveltimes_under_abping; }
 			set { _absingalleveltimes_under_abping = value; }
 		}
 		/// <summary>
@@ -1260,6 +1359,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int dead_time
 		{
+			get { return _dead_time; }
 			set { _dead_time = value; }
 		}
 		private int _tower_cnt = default(int);
@@ -1267,6 +1367,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int tower_cnt
 		{
+			get { return _tower_cnt; }
 			set { _tower_cnt = value; }
 		}
 		private int _tower_lv_up_cnt = default(int);
@@ -1274,6 +1375,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int tower_lv_up_cnt
 		{
+			get { return _tower_lv_up_cnt; }
 			set { _tower_lv_up_cnt = value; }
 		}
 		private int _tower_kill_cnt = default(int);
@@ -1281,6 +1383,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int tower_kill_cnt
 		{
+			get { return _tower_kill_cnt; }
 			set { _tower_kill_cnt = value; }
 		}
 		private int _base_hit_cnt = default(int);
@@ -1288,6 +1391,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int base_hit_cnt
 		{
+			get { return _base_hit_cnt; }
 			set { _base_hit_cnt = value; }
 		}
 		private int _human_survive_time = default(int);
@@ -1295,6 +1399,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int human_survive_time
 		{
+			get { return _human_survive_time; }
 			set { _human_survive_time = value; }
 		}
 		private int _hero_survive_time = default(int);
@@ -1302,6 +1407,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int hero_survive_time
 		{
+			get { return _hero_survive_time; }
 			set { _hero_survive_time = value; }
 		}
 		private int _times_cat = default(int);
@@ -1309,6 +1415,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_cat
 		{
+			get { return _times_cat; }
 			set { _times_cat = value; }
 		}
 		private int _cat_survive_time = default(int);
@@ -1316,6 +1423,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int cat_survive_time
 		{
+			get { return _cat_survive_time; }
 			set { _cat_survive_time = value; }
 		}
 		private int _weapon_award_gold = default(int);
@@ -1323,6 +1431,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int weapon_award_gold
 		{
+			get { return _weapon_award_gold; }
 			set { _weapon_award_gold = value; }
 		}
 		private int _be_praised_increment = default(int);
@@ -1330,6 +1439,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int be_praised_increment
 		{
+			get { return _be_praised_increment; }
 			set { _be_praised_increment = value; }
 		}
 		private int _praise_count = default(int);
@@ -1337,6 +1447,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int praise_count
 		{
+			get { return _praise_count; }
 			set { _praise_count = value; }
 		}
 		private int _breakout_count = default(int);
@@ -1363,6 +1474,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times_assists
 		{
+			get { return _times_assists; }
 			set { _times_assists = value; }
 		}
 		private bool _enable_box_drop = default(bool);
@@ -1370,6 +1482,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool enable_box_drop
 		{
+			get { return _enable_box_drop; }
 			set { _enable_box_drop = value; }
 		}
 		/// <summary>
@@ -1380,6 +1493,7 @@ namespace msg{
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint daily_max_box_drop_cnt
 		{
+			get { return _daily_max_box_drop_cnt; }
 			set { _daily_max_box_drop_cnt = value; }
 		}
 		private int _clan_match_activity = default(int);

@@ -60,25 +60,20 @@ namespace msg
 			get { return _luck_idx; }
 		}
 	
-		/// <summary>
-		/// Write-only here. protobuf-net still fills it on decode through the setter, but no code
-		/// in this class can read it back.
-		/// </summary>
 		private ulong _version;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong version
 		{
+			get { return _version; }
 			set { _version = value; }
 		}
-		/// <summary>
-		/// Also write-only, so a received value is stored but not exposed to callers of this class.
-		/// </summary>
 		private ulong _last_purchase_time;
 		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"last_purchase_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong last_purchase_time
 		{
+			get { return _last_purchase_time; }
 			set { _last_purchase_time = value; }
 		}
 		private int _purchase_times;

@@ -47,6 +47,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int refresh_times_today
 		{
+			get { return _refresh_times_today; }
 			set { _refresh_times_today = value; }
 		}
 		/// <summary>
@@ -58,6 +59,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint next_auto_refresh_time
 		{
+			get { return _next_auto_refresh_time; }
 			set { _next_auto_refresh_time = value; }
 		}
 		private uint _last_refresh_time;
@@ -65,6 +67,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint last_refresh_time
 		{
+			get { return _last_refresh_time; }
 			set { _last_refresh_time = value; }
 		}
 		/// <summary>
@@ -76,6 +79,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue((int)10)]
 		public int refresh_times_limit
 		{
+			get { return _refresh_times_limit; }
 			set { _refresh_times_limit = value; }
 		}
 		/// <summary>
@@ -87,6 +91,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long mall_currency
 		{
+			get { return _mall_currency; }
 			set { _mall_currency = value; }
 		}
 		private int _mall_currency_today;
@@ -94,6 +99,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int mall_currency_today
 		{
+			get { return _mall_currency_today; }
 			set { _mall_currency_today = value; }
 		}
 		private int _mall_currency_limit;
@@ -101,6 +107,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int mall_currency_limit
 		{
+			get { return _mall_currency_limit; }
 			set { _mall_currency_limit = value; }
 		}
 		private uint _last_refresh_currency_time;
@@ -108,6 +115,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint last_refresh_currency_time
 		{
+			get { return _last_refresh_currency_time; }
 			set { _last_refresh_currency_time = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

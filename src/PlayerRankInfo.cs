@@ -20,14 +20,11 @@ namespace msg
 			set { _game_type = value; }
 		}
 		private int _game_mode;
-		/// <summary>
-		/// Mode and rank type are write-only here. Decoding still sets them, but only game_type can
-		/// be read back.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"game_mode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int game_mode
 		{
+			get { return _game_mode; }
 			set { _game_mode = value; }
 		}
 		private int _rank_type;
@@ -35,6 +32,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rank_type
 		{
+			get { return _rank_type; }
 			set { _rank_type = value; }
 		}
 		/// <summary>

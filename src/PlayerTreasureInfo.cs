@@ -20,14 +20,12 @@ namespace msg
 			get { return _lottery_id; }
 			set { _lottery_id = value; }
 		}
-		/// <summary>
-		/// Write-only here. The value is kept on decode but cannot be read through this class.
-		/// </summary>
 		private ulong _last_time;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"last_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong last_time
 		{
+			get { return _last_time; }
 			set { _last_time = value; }
 		}
 		/// <summary>

@@ -19,14 +19,12 @@ namespace msg
 			get { return _player_id; }
 			set { _player_id = value; }
 		}
-		/// <summary>
-		/// Write-only. A received time is stored but only player_id can be read back here.
-		/// </summary>
 		private ulong _praise_time;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"praise_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong praise_time
 		{
+			get { return _praise_time; }
 			set { _praise_time = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -18,6 +18,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong praise_player_id
 		{
+			get { return _praise_player_id; }
 			set { _praise_player_id = value; }
 		}
 		/// <summary>

@@ -66,6 +66,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rank_value
         {
+            get { return _rank_value; }
             set { _rank_value = value; }
         }
 

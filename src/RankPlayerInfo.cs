@@ -75,6 +75,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int exp_level
         {
+            get { return _exp_level; }
             set { _exp_level = value; }
         }
 
@@ -87,6 +88,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int monthcard_level
         {
+            get { return _monthcard_level; }
             set { _monthcard_level = value; }
         }
 

@@ -16,6 +16,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int recharge_count
         {
+            get { return _recharge_count; }
             set { _recharge_count = value; }
         }
 
@@ -23,6 +24,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int add_recharge_point
         {
+            get { return _add_recharge_point; }
             set { _add_recharge_point = value; }
         }
         /// <summary>

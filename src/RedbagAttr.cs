@@ -69,6 +69,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int max_diamond_count
         {
+            get { return _max_diamond_count; }
             set { _max_diamond_count = value; }
         }
 
@@ -76,6 +77,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int gold_count
         {
+            get { return _gold_count; }
             set { _gold_count = value; }
         }
 

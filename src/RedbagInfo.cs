@@ -82,6 +82,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int send_source
         {
+            get { return _send_source; }
             set { _send_source = value; }
         }
 

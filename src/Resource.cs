@@ -37,6 +37,7 @@ namespace msg
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int sub_reason
         {
+            get { return _sub_reason; }
             set { _sub_reason = value; }
         }
         /// <summary>

@@ -6,10 +6,6 @@ namespace msg
 	[global::System.Serializable, ProtoContract(Name=@"SuitCollectionInfo")]
 	public partial class SuitCollectionInfo : global::ProtoBuf.IExtensible
 	{
-		/// <summary>
-		/// The properties here only have setters. protobuf-net needs a getter to serialise a
-		/// member, so these fields may not be written out as shown.
-		/// </summary>
 		public SuitCollectionInfo() {}
 		
 		private uint _weapon_suit_id;
@@ -17,6 +13,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint weapon_suit_id
 		{
+			get { return _weapon_suit_id; }
 			set { _weapon_suit_id = value; }
 		}
 		private int _num;
@@ -27,6 +24,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int num
 		{
+			get { return _num; }
 			set { _num = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -17,8 +17,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint spread_add
 		{
-			// This property, like every property in the class, has only a setter, so the value can
-			// be assigned but not read back from the property.
+			get { return _spread_add; }
 			set { _spread_add = value; }
 		}
 		private uint _penetration_rate_add;
@@ -26,6 +25,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint penetration_rate_add
 		{
+			get { return _penetration_rate_add; }
 			set { _penetration_rate_add = value; }
 		}
 		private uint _hp_add_value;
@@ -33,6 +33,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint hp_add_value
 		{
+			get { return _hp_add_value; }
 			set { _hp_add_value = value; }
 		}
 		private uint _hp_add_rate;
@@ -40,6 +41,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint hp_add_rate
 		{
+			get { return _hp_add_rate; }
 			set { _hp_add_rate = value; }
 		}
 		private uint _move_speed_add;
@@ -47,6 +49,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint move_speed_add
 		{
+			get { return _move_speed_add; }
 			set { _move_speed_add = value; }
 		}
 		private uint _damage_del_speed_rate;
@@ -54,6 +57,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_del_speed_rate
 		{
+			get { return _damage_del_speed_rate; }
 			set { _damage_del_speed_rate = value; }
 		}
 		private uint _damage_effcet_enabled_time;
@@ -65,6 +69,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_effcet_enabled_time
 		{
+			get { return _damage_effcet_enabled_time; }
 			set { _damage_effcet_enabled_time = value; }
 		}
 		private uint _damage_born_onging_damage;
@@ -72,6 +77,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_born_onging_damage
 		{
+			get { return _damage_born_onging_damage; }
 			set { _damage_born_onging_damage = value; }
 		}
 		private uint _damage_effcet_gps_show_time;
@@ -79,6 +85,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_effcet_gps_show_time
 		{
+			get { return _damage_effcet_gps_show_time; }
 			set { _damage_effcet_gps_show_time = value; }
 		}
 		private uint _damage_radius_rate_addition;
@@ -86,6 +93,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_radius_rate_addition
 		{
+			get { return _damage_radius_rate_addition; }
 			set { _damage_radius_rate_addition = value; }
 		}
 		private uint _damage_rate_addition;
@@ -93,6 +101,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint damage_rate_addition
 		{
+			get { return _damage_rate_addition; }
 			set { _damage_rate_addition = value; }
 		}
 		private uint _penetration_times_add;
@@ -100,6 +109,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint penetration_times_add
 		{
+			get { return _penetration_times_add; }
 			set { _penetration_times_add = value; }
 		}
 		private uint _fire_add_speed;
@@ -107,6 +117,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint fire_add_speed
 		{
+			get { return _fire_add_speed; }
 			set { _fire_add_speed = value; }
 		}
 		private uint _fire_add_speed_enable_time;
@@ -118,6 +129,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint fire_add_speed_enable_time
 		{
+			get { return _fire_add_speed_enable_time; }
 			set { _fire_add_speed_enable_time = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

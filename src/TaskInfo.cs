@@ -52,13 +52,11 @@ namespace msg
 			set { _task_start_time = value; }
 		}
 		private uint _task_client_succ_rate;
-		/// <summary>
-		/// This property has no getter, so the value is set locally but can't be read through it.
-		/// </summary>
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"task_client_succ_rate", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint task_client_succ_rate
 		{
+			get { return _task_client_succ_rate; }
 			set { _task_client_succ_rate = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -10,8 +10,7 @@ namespace msg
 	public partial class TowerNumer : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// Holds only a base id. The property has no getter, so the value can't be read back
-		/// through it.
+		/// Holds only a base id.
 		/// </summary>
 		public TowerNumer() {}
 		
@@ -20,6 +19,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong tower_id
 		{
+			get { return _tower_id; }
 			set { _tower_id = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

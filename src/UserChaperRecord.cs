@@ -8,8 +8,7 @@ namespace msg
 	public partial class UserChaperRecord : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// A player's chapter records. Most scalar properties have setters only, so they can't be
-		/// read back through the properties.
+		/// A player's chapter records.
 		/// </summary>
 		public UserChaperRecord() {}
 		
@@ -18,6 +17,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong player_id
 		{
+			get { return _player_id; }
 			set { _player_id = value; }
 		}
 		private bool _is_test_uin;
@@ -28,6 +28,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(bool))]
 		public bool is_test_uin
 		{
+			get { return _is_test_uin; }
 			set { _is_test_uin = value; }
 		}
 		/// <summary>
@@ -45,6 +46,7 @@ namespace msg
 		[global::System.ComponentModel.DefaultValue(default(uint))]
 		public uint random_value
 		{
+			get { return _random_value; }
 			set { _random_value = value; }
 		}
 		private global::ProtoBuf.IExtension extensionObject;

@@ -33,6 +33,7 @@ namespace msg {
     [DefaultValue(10)]
     public int card_cd
     {
+      get { return _card_cd; }
       set { _card_cd = value; }
     }
     private IExtension extensionObject;
@@ -52,6 +53,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int card_num
     {
+      get { return _card_num; }
       set { _card_num = value; }
     }
     private int _card_probability = default(int);
@@ -59,6 +61,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int card_probability
     {
+      get { return _card_probability; }
       set { _card_probability = value; }
     }
     private IExtension extensionObject;
@@ -89,6 +92,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int probability
     {
+      get { return _probability; }
       set { _probability = value; }
     }
     private int _is_rare;
@@ -96,6 +100,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int is_rare
     {
+      get { return _is_rare; }
       set { _is_rare = value; }
     }
     private int _rare_value;
@@ -103,6 +108,7 @@ namespace msg {
     [DefaultValue(default(int))]
     public int rare_value
     {
+      get { return _rare_value; }
       set { _rare_value = value; }
     }
     private IExtension extensionObject;
@@ -121,6 +127,7 @@ namespace msg {
     [DefaultValue(default(ulong))]
     public ulong card_id
     {
+      get { return _card_id; }
       set { _card_id = value; }
     }
     private readonly List<ChallengeCardProp> _card_props = new List<ChallengeCardProp>();

@@ -113,6 +113,7 @@ namespace msg {
     public int room_id
     {
       get { return _room_id; }
+      set { _room_id = value; }
     }
   
     private bool _is_system;
@@ -121,6 +122,7 @@ namespace msg {
     public bool is_system
     {
       get { return _is_system; }
+      set { _is_system = value; }
     }
   
     private bool _own_color_font;
@@ -129,6 +131,7 @@ namespace msg {
     public bool own_color_font
     {
       get { return _own_color_font; }
+      set { _own_color_font = value; }
     }
   
     private int _font_color;
@@ -137,6 +140,7 @@ namespace msg {
     public int font_color
     {
       get { return _font_color; }
+      set { _font_color = value; }
     }
   
     /// <summary>
@@ -163,6 +167,7 @@ namespace msg {
     public RedbagInfo redbag_info
     {
       get { return _redbag_info; }
+      set { _redbag_info = value; }
     }
   
     private global::ProtoBuf.IExtension extensionObject;
@@ -242,6 +247,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint next_message_seq
     {
+      get { return _next_message_seq; }
       set { _next_message_seq = value; }
     }
     private readonly global::System.Collections.Generic.List<ChatMessageInfo> _message_list = new global::System.Collections.Generic.List<ChatMessageInfo>();
@@ -309,6 +315,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int GroupID
     {
+      get { return _GroupID; }
       set { _GroupID = value; }
     }
     private int _RuleID;
@@ -316,6 +323,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int RuleID
     {
+      get { return _RuleID; }
       set { _RuleID = value; }
     }
     /// <summary>
@@ -327,6 +335,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint LastResetTime
     {
+      get { return _LastResetTime; }
       set { _LastResetTime = value; }
     }
     private int _ExchangeCnt;
@@ -334,6 +343,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ExchangeCnt
     {
+      get { return _ExchangeCnt; }
       set { _ExchangeCnt = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -355,6 +365,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int award_type
     {
+      get { return _award_type; }
       set { _award_type = value; }
     }
     private ulong _award_id;
@@ -362,6 +373,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong award_id
     {
+      get { return _award_id; }
       set { _award_id = value; }
     }
     private int _get_cnt;
@@ -369,6 +381,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int get_cnt
     {
+      get { return _get_cnt; }
       set { _get_cnt = value; }
     }
     /// <summary>
@@ -380,6 +393,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong last_set_time
     {
+      get { return _last_set_time; }
       set { _last_set_time = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -462,6 +476,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint times_draw
     {
+      get { return _times_draw; }
       set { _times_draw = value; }
     }
     private uint _damage_value;
@@ -469,6 +484,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint damage_value
     {
+      get { return _damage_value; }
       set { _damage_value = value; }
     }
     private uint _be_damaged_value;
@@ -476,6 +492,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint be_damaged_value
     {
+      get { return _be_damaged_value; }
       set { _be_damaged_value = value; }
     }
     private uint _times_kill;
@@ -523,6 +540,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint times_penetrate_wall_kill
     {
+      get { return _times_penetrate_wall_kill; }
       set { _times_penetrate_wall_kill = value; }
     }
     private uint _total_score;
@@ -530,6 +548,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint total_score
     {
+      get { return _total_score; }
       set { _total_score = value; }
     }
     private uint _top_score;
@@ -545,6 +564,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint award_exp
     {
+      get { return _award_exp; }
       set { _award_exp = value; }
     }
     private uint _award_gold;
@@ -552,6 +572,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint award_gold
     {
+      get { return _award_gold; }
       set { _award_gold = value; }
     }
     private uint _award_honor_point;
@@ -559,6 +580,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint award_honor_point
     {
+      get { return _award_honor_point; }
       set { _award_honor_point = value; }
     }
     private uint _award_diamond;
@@ -566,6 +588,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint award_diamond
     {
+      get { return _award_diamond; }
       set { _award_diamond = value; }
     }
     private uint _got_ace_times;
@@ -573,6 +596,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint got_ace_times
     {
+      get { return _got_ace_times; }
       set { _got_ace_times = value; }
     }
     private uint _game_time;
@@ -580,6 +604,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint game_time
     {
+      get { return _game_time; }
       set { _game_time = value; }
     }
     /// <summary>
@@ -598,6 +623,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint room_id
     {
+      get { return _room_id; }
       set { _room_id = value; }
     }
     /// <summary>
@@ -608,6 +634,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool have_ignore_game_stat
     {
+      get { return _have_ignore_game_stat; }
       set { _have_ignore_game_stat = value; }
     }
     private bool _can_ignore_game_stat;
@@ -615,6 +642,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(bool))]
     public bool can_ignore_game_stat
     {
+      get { return _can_ignore_game_stat; }
       set { _can_ignore_game_stat = value; }
     }
     private int _daily_play_count;
@@ -622,6 +650,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int daily_play_count
     {
+      get { return _daily_play_count; }
       set { _daily_play_count = value; }
     }
     /// <summary>
@@ -633,6 +662,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int daily_already_reward_count
     {
+      get { return _daily_already_reward_count; }
       set { _daily_already_reward_count = value; }
     }
     private uint _daily_play_start_time;
@@ -640,6 +670,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint daily_play_start_time
     {
+      get { return _daily_play_start_time; }
       set { _daily_play_start_time = value; }
     }
     /// <summary>
@@ -651,6 +682,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong room_create_time
     {
+      get { return _room_create_time; }
       set { _room_create_time = value; }
     }
     private ulong _min_game_time;
@@ -658,6 +690,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     public ulong min_game_time
     {
+      get { return _min_game_time; }
       set { _min_game_time = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -679,6 +712,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_season
     {
+      get { return _ladder_season; }
       set { _ladder_season = value; }
     }
     private int _ladder_level;
@@ -686,6 +720,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_level
     {
+      get { return _ladder_level; }
       set { _ladder_level = value; }
     }
     private int _ladder_stage;
@@ -693,6 +728,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int ladder_stage
     {
+      get { return _ladder_stage; }
       set { _ladder_stage = value; }
     }
     /// <summary>
@@ -732,6 +768,7 @@ namespace msg {
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint last_refresh_time
     {
+      get { return _last_refresh_time; }
       set { _last_refresh_time = value; }
     }
     /// <summary>

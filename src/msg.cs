@@ -377,6 +377,7 @@ namespace msg
         public uint city_id
         {
             get { return _city_id; }
+            set { _city_id = value; }
         }
 
         private IExtension extensionObject;
@@ -516,6 +517,7 @@ namespace msg
         public int start_seq_id
         {
             get { return _start_seq_id; }
+            set { _start_seq_id = value; }
         }
 
         private int _fetch_count;
@@ -578,6 +580,7 @@ namespace msg
         [ProtoMember(3, IsRequired = false, Name = @"has_more", DataFormat = DataFormat.Default)]
         public bool has_more
         {
+            get { return _has_more; }
             set { _has_more = value; }
         }
 

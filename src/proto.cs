@@ -263,6 +263,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long from_time
     {
+      get { return _from_time; }
       set { _from_time = value; }
     }
 
@@ -271,6 +272,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long to_time
     {
+      get { return _to_time; }
       set { _to_time = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -292,6 +294,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int switch_id
     {
+      get { return _switch_id; }
       set { _switch_id = value; }
     }
 
@@ -300,6 +303,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int is_open
     {
+      get { return _is_open; }
       set { _is_open = value; }
     }
 
@@ -308,6 +312,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int display_order
     {
+      get { return _display_order; }
       set { _display_order = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
@@ -456,6 +461,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int position
     {
+      get { return _position; }
       set { _position = value; }
     }
 
@@ -554,6 +560,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint last_buy_time
     {
+      get { return _last_buy_time; }
       set { _last_buy_time = value; }
     }
 
@@ -562,6 +569,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(uint))]
     public uint limit_end_time
     {
+      get { return _limit_end_time; }
       set { _limit_end_time = value; }
     }
 
@@ -705,6 +713,7 @@ namespace msg
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int instalment_plan_expire_time
     {
+      get { return _instalment_plan_expire_time; }
       set { _instalment_plan_expire_time = value; }
     }
 
@@ -830,6 +839,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int time
     {
+      get { return _time; }
       set { _time = value; }
     }
 
@@ -837,6 +847,7 @@ namespace msg
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int price
     {
+      get { return _price; }
       set { _price = value; }
     }
     private global::ProtoBuf.IExtension extensionObject;
