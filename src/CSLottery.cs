@@ -4,7 +4,7 @@ using ProtoBuf;
 namespace msg
 {
 	/// <summary>
-	/// Describes one prize entry in a draw pool. Every scalar member is optional and
+	/// Describes one prize entry in a draw pool. Every scalar member is optional and each int is
 	/// ZigZag-encoded, so an absent field reads back as 0.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="CSLotteryDesc")]
@@ -24,8 +24,8 @@ namespace msg
 		private int _TechPoint;
 		private int _AgingType1;
 		/// <summary>
-		/// Ulong with ZigZag: the value is mapped as a signed 64-bit number on the wire. Large ids
-		/// above long.MaxValue depend on both ends using the same format.
+		/// A ulong is a plain varint, as everywhere else here: protobuf-net has no ZigZag form for an
+		/// unsigned type. Ids above long.MaxValue take ten bytes.
 		/// </summary>
 		private ulong _PropId1;
 		private int _PropTime1;
@@ -137,7 +137,7 @@ namespace msg
 			set { this._AgingType1 = value; }
 		}
 		
-		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="PropId1", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="PropId1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong PropId1
 		{
 			get { return this._PropId1; }
@@ -328,8 +328,8 @@ namespace msg
 		private int _LuckyPointCapacity;
 		private int _ExtremeLuck;
 		/// <summary>
-		/// The time values are ulong but still ZigZag-encoded. Protobuf-net applies the ZigZag
-		/// mapping to them, so both ends must agree on this DataFormat or the values decode wrong.
+		/// The time values and the gift prop id are ulong, so they are plain varints: protobuf-net has
+		/// no ZigZag form for an unsigned type.
 		/// </summary>
 		private ulong _DiscountStartTime;
 		private ulong _DiscountEndTime;
@@ -406,14 +406,14 @@ namespace msg
 		/// Start and end are separate optional fields. When unset, both read as 0, and nothing here
 		/// checks that the start comes before the end.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(46, IsRequired = false, Name="DiscountStartTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
+		[global::ProtoBuf.ProtoMember(46, IsRequired = false, Name="DiscountStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong DiscountStartTime
 		{
 			get { return this._DiscountStartTime; }
 			set { this._DiscountStartTime = value; }
 		}
 		
-		[global::ProtoBuf.ProtoMember(47, IsRequired = false, Name="DiscountEndTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
+		[global::ProtoBuf.ProtoMember(47, IsRequired = false, Name="DiscountEndTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong DiscountEndTime
 		{
 			get { return this._DiscountEndTime; }
@@ -438,21 +438,21 @@ namespace msg
 		/// Like the discount window, the open and close times default to 0 when absent and are not
 		/// checked against each other here.
 		/// </summary>
-		[global::ProtoBuf.ProtoMember(53, IsRequired = false, Name="LotteryOpenTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
+		[global::ProtoBuf.ProtoMember(53, IsRequired = false, Name="LotteryOpenTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong LotteryOpenTime
 		{
 			get { return this._LotteryOpenTime; }
 			set { this._LotteryOpenTime = value; }
 		}
 		
-		[global::ProtoBuf.ProtoMember(54, IsRequired = false, Name="LotteryCloseTime", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
+		[global::ProtoBuf.ProtoMember(54, IsRequired = false, Name="LotteryCloseTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong LotteryCloseTime
 		{
 			get { return this._LotteryCloseTime; }
 			set { this._LotteryCloseTime = value; }
 		}
 		
-		[global::ProtoBuf.ProtoMember(55, IsRequired = false, Name="LotteryGiftPropId", DataFormat = global::ProtoBuf.DataFormat.ZigZag), global::System.ComponentModel.DefaultValue(default(ulong))]
+		[global::ProtoBuf.ProtoMember(55, IsRequired = false, Name="LotteryGiftPropId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong LotteryGiftPropId
 		{
 			get { return this._LotteryGiftPropId; }
