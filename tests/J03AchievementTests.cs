@@ -1,0 +1,31 @@
+using Xunit;
+
+namespace msg.Tests
+{
+    public class J03AchievementTests
+    {
+        [Fact]
+        public void AllAchievementsRequestAndReplyRoundTrip()
+        {
+            Assert.Empty(Wire.Write(new CSGetAllAchievementReq()));
+
+            var reply = new CSGetAllAchievementRes { result = 0, equiped_id = 12, ach_score = 880 };
+            var attr = new AchievementAttr { id = 12, stage = 2, upg_time = 1700000000, is_finished = 1 };
+            attr.already_reward_level.Add(1);
+            attr.already_reward_level.Add(2);
+            reply.achievement_list.Add(attr);
+            reply.section_list.Add(new SectionAttr { section_id = 4, is_rewarded = 0 });
+            reply.already_reward_id.Add(12);
+            var bytes = Wire.Write(reply);
+            // result is required: key (1 << 3) | 0 = 0x08 and the value 0 are written.
+            Assert.Equal(new byte[] { 0x08, 0x00 }, bytes[..2]);
+            var back = Wire.Read<CSGetAllAchievementRes>(bytes);
+            Assert.Equal(12, back.equiped_id);
+            Assert.Equal(880, back.ach_score);
+            Assert.Equal(1700000000u, back.achievement_list[0].upg_time);
+            Assert.Equal(new[] { 1, 2 }, back.achievement_list[0].already_reward_level);
+            Assert.Equal(4, back.section_list[0].section_id);
+            Assert.Equal(new[] { 12 }, back.already_reward_id);
+        }
+    }
+}
