@@ -17,8 +17,10 @@ namespace msg.Tests
             reply.section_list.Add(new SectionAttr { section_id = 4, is_rewarded = 0 });
             reply.already_reward_id.Add(12);
             var bytes = Wire.Write(reply);
-            // result is required: key (1 << 3) | 0 = 0x08 and the value 0 are written.
-            Assert.Equal(new byte[] { 0x08, 0x00 }, bytes[..2]);
+            // After result (0x08 0x00), the achievement: key (2 << 3) | 2 = 0x12, length 16, then id,
+            // stage, upg_time (1700000000 as 0x80 0xE2 0xCF 0xAA 0x06), each reward level under key 0x30
+            // and is_finished.
+            Assert.Equal(new byte[] { 0x12, 0x10, 0x08, 0x0C, 0x10, 0x02, 0x20, 0x80, 0xE2, 0xCF, 0xAA, 0x06, 0x30, 0x01, 0x30, 0x02, 0x38, 0x01 }, bytes[2..20]);
             var back = Wire.Read<CSGetAllAchievementRes>(bytes);
             Assert.Equal(12, back.equiped_id);
             Assert.Equal(880, back.ach_score);

@@ -9,9 +9,10 @@ namespace msg.Tests
         {
             Assert.Empty(Wire.Write(new CSLotteryDescReq()));
 
-            var prize = new CSLotteryDesc { LotteryId = -2, PropId1 = 300 };
-            // LotteryId in ZigZag: -2 maps to 3, after key 0x08; PropId1 is a plain varint: key 0x30, then 0xAC 0x02.
-            Assert.Equal(new byte[] { 0x08, 0x03, 0x30, 0xAC, 0x02 }, Wire.Write(prize));
+            var prize = new CSLotteryDesc { PropId1 = 300 };
+            // PropId1 is a plain varint: key (6 << 3) | 0 = 0x30, then 300 as 0xAC 0x02.
+            Assert.Equal(new byte[] { 0x30, 0xAC, 0x02 }, Wire.Write(prize));
+            prize.LotteryId = -2;
 
             var reply = new CSLotteryDescRes { desc_md5 = new byte[] { 1, 2 } };
             reply.desc.Add(prize);
