@@ -60,7 +60,7 @@ namespace msg
 		}
 		private ulong _clan_id;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
 			get { return _clan_id; }

@@ -17,7 +17,7 @@ namespace msg
 		/// absent.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
 			get { return _clan_id; }

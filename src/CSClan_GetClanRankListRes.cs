@@ -118,7 +118,7 @@ namespace msg
 		/// Echo of the request's self_clan_id.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"self_clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong self_clan_id
 		{
 			get { return _self_clan_id; }

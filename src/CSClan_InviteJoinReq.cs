@@ -16,7 +16,7 @@ namespace msg
 		/// Both ids default to 0 and are omitted when zero, so a missing id arrives as 0.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"invitee_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong invitee_player_id
 		{
 			get { return _invitee_player_id; }
@@ -24,7 +24,7 @@ namespace msg
 		}
 		private ulong _clan_id;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
 			get { return _clan_id; }

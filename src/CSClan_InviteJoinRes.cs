@@ -22,7 +22,7 @@ namespace msg
 		}
 		private ulong _invitee_player_id;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"invitee_player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong invitee_player_id
 		{
 			get { return _invitee_player_id; }
@@ -30,7 +30,7 @@ namespace msg
 		}
 		private ulong _clan_id;
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
 			get { return _clan_id; }

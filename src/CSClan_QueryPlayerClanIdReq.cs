@@ -14,7 +14,7 @@ namespace msg
 		
 		private ulong _player_id;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong player_id
 		{
 			get { return _player_id; }
@@ -25,7 +25,7 @@ namespace msg
 		/// Zero is omitted from the wire, so "no known clan" and 0 are indistinguishable.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"old_clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong old_clan_id
 		{
 			get { return _old_clan_id; }

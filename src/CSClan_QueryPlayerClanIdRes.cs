@@ -21,7 +21,7 @@ namespace msg
 		}
 		private ulong _player_id;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong player_id
 		{
 			get { return _player_id; }
@@ -32,7 +32,7 @@ namespace msg
 		/// Echo of the request's old_clan_id.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"old_clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong old_clan_id
 		{
 			get { return _old_clan_id; }
@@ -40,7 +40,7 @@ namespace msg
 		}
 		private ulong _new_clan_id;
 		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"new_clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong new_clan_id
 		{
 			get { return _new_clan_id; }

@@ -13,7 +13,7 @@ namespace msg
 		
 		private ulong _clan_id;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clan_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong clan_id
 		{
 			get { return _clan_id; }
@@ -21,7 +21,7 @@ namespace msg
 		}
 		private ulong _player_id;
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"player_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((ulong)default(ulong))]
+		[global::System.ComponentModel.DefaultValue(default(ulong))]
 		public ulong player_id
 		{
 			get { return _player_id; }

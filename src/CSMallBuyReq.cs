@@ -22,11 +22,11 @@ namespace msg
     /// equal to DefaultValue, and the reader then falls back to this initializer. If the two
     /// differed, a sent 1 would arrive as whatever the initializer holds.
     /// </summary>
-    private int _type = (int)1;
-    private int _currency_type = (int)0;
-    private int _price = (int)0;
+    private int _type = 1;
+    private int _currency_type = 0;
+    private int _price = 0;
     private Prop _coupon = null;
-    private ulong _gid = (ulong)0;
+    private ulong _gid = 0;
     private byte[] _nameplate = null;
     private byte[] _second_keys = null;
     private IExtension extensionObject;
@@ -41,21 +41,21 @@ namespace msg
       set { _commodity_id = value; }
     }
     [ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)1)]
+    [System.ComponentModel.DefaultValue(1)]
     public int type
     {
       get { return _type; }
       set { _type = value; }
     }
     [ProtoMember(3, IsRequired = false, Name=@"currency_type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int currency_type
     {
       get { return _currency_type; }
       set { _currency_type = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"price", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int price
     {
       get { return _price; }
@@ -115,11 +115,11 @@ namespace msg
     /// type defaults to 1 here as in CSMallBuyReq. The same initializer and DefaultValue pairing
     /// applies.
     /// </summary>
-    private int _type = (int)1;
+    private int _type = 1;
     private Commodity _commodity = null;
     private PlayerDataChange _data_change = null;
-    private ulong _present_coupon_id = (ulong)0;
-    private int _present_coupon_num = (int)0;
+    private ulong _present_coupon_id = 0;
+    private int _present_coupon_num = 0;
     private IExtension extensionObject;
     /// <summary>
     /// result is required, so a response always carries it, even when it is 0.
@@ -145,7 +145,7 @@ namespace msg
       set { _data_change = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)1)]
+    [System.ComponentModel.DefaultValue(1)]
     public int type
     {
       get { return _type; }
@@ -163,7 +163,7 @@ namespace msg
       set { _present_coupon_id = value; }
     }
     [ProtoMember(6, IsRequired = false, Name=@"present_coupon_num", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int present_coupon_num
     {
       get { return _present_coupon_num; }
@@ -199,8 +199,8 @@ namespace msg
     /// Unlike the other responses, result here is optional with default 0. A 0 result is therefore
     /// never written, and a reader still gets 0 from the initializer.
     /// </summary>
-    private int _result = (int)0;
-    private ulong _experience_card_item_id = (ulong)0;
+    private int _result = 0;
+    private ulong _experience_card_item_id = 0;
     /// <summary>
     /// Repeated fields are exposed through a get-only property over a readonly list created up
     /// front. protobuf-net fills it by appending, so the list is never null after deserialization.
@@ -209,7 +209,7 @@ namespace msg
     private readonly List<Prop> _prop_list = new List<Prop>();
     private IExtension extensionObject;
     [ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int result
     {
       get { return _result; }
@@ -285,18 +285,18 @@ namespace msg
     /// type defaults to 5 here, not 1 as in the buy messages. When the value is 5 it is left off
     /// the wire, and the reader restores 5 from this initializer.
     /// </summary>
-    private int _type = (int)5;
-    private int _refresh_times_today = (int)0;
+    private int _type = 5;
+    private int _refresh_times_today = 0;
     private IExtension extensionObject;
     [ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)5)]
+    [System.ComponentModel.DefaultValue(5)]
     public int type
     {
       get { return _type; }
       set { _type = value; }
     }
     [ProtoMember(2, IsRequired = false, Name=@"refresh_times_today", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int refresh_times_today
     {
       get { return _refresh_times_today; }
@@ -375,13 +375,13 @@ namespace msg
     /// <summary>
     /// result is optional with default 0, as in CSMallGetExperienceCardRes.
     /// </summary>
-    private int _result = (int)0;
-    private ulong _experience_card_item_id = (ulong)0;
+    private int _result = 0;
+    private ulong _experience_card_item_id = 0;
     private ulong _add_weapon_item_id;
     private PlayerDataChange _data_change = null;
     private IExtension extensionObject;
     [ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int result
     {
       get { return _result; }
@@ -422,9 +422,9 @@ namespace msg
   public class CSMatchVoiceSendBCNtf : IExtensible
   {
     private MatchVoiceMsg _msg = null;
-    private ulong _room_id = (ulong)0;
-    private ulong _sender_id = (ulong)0;
-    private int _dst_type = (int)0;
+    private ulong _room_id = 0;
+    private ulong _sender_id = 0;
+    private int _dst_type = 0;
     /// <summary>
     /// default(ulong) and the (ulong)0 in the DefaultValue attribute are the same value, so a zero
     /// dst_player is not written.
@@ -458,7 +458,7 @@ namespace msg
       set { _sender_id = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"dst_type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int dst_type
     {
       get { return _dst_type; }
@@ -479,7 +479,7 @@ namespace msg
       set { _own_color_font = value; }
     }
     [ProtoMember(6, IsRequired = false, Name=@"font_color", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int font_color
     {
       get { return _font_color; }
@@ -500,15 +500,15 @@ namespace msg
   public class CSMatchVoiceSendNtf : IExtensible
   {
     private MatchVoiceMsg _msg = null;
-    private ulong _room_id = (ulong)0;
-    private int _dst_type = (int)0;
-    private ulong _dst_player = (ulong)0;
+    private ulong _room_id = 0;
+    private int _dst_type = 0;
+    private ulong _dst_player = 0;
     /// <summary>
     /// A bool with DataFormat.Default is a one-byte varint on the wire. When false, it is left out
     /// entirely.
     /// </summary>
-    private bool _own_color_font = (bool)false;
-    private int _font_color = (int)0;
+    private bool _own_color_font = false;
+    private int _font_color = 0;
     private IExtension extensionObject;
     [ProtoMember(1, IsRequired = false, Name=@"msg", DataFormat = DataFormat.Default)]
     [System.ComponentModel.DefaultValue(null)]
@@ -525,7 +525,7 @@ namespace msg
       set { _room_id = value; }
     }
     [ProtoMember(2, IsRequired = false, Name=@"dst_type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int dst_type
     {
       get { return _dst_type; }
@@ -539,14 +539,14 @@ namespace msg
       set { _dst_player = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"own_color_font", DataFormat = DataFormat.Default)]
-    [System.ComponentModel.DefaultValue((bool)false)]
+    [System.ComponentModel.DefaultValue(false)]
     public bool own_color_font
     {
       get { return _own_color_font; }
       set { _own_color_font = value; }
     }
     [ProtoMember(5, IsRequired = false, Name=@"font_color", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int font_color
     {
       get { return _font_color; }
@@ -570,7 +570,7 @@ namespace msg
     /// <summary>
     /// daily_score is written only when it is non-zero.
     /// </summary>
-    private int _daily_score = (int)0;
+    private int _daily_score = 0;
     private IExtension extensionObject;
     [ProtoMember(1, Name=@"finished_missions", DataFormat = DataFormat.TwosComplement)]
     public List<int> finished_missions
@@ -583,7 +583,7 @@ namespace msg
       get { return _upd_missions; }
     }
     [ProtoMember(3, IsRequired = false, Name=@"daily_score", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int daily_score
     {
       get { return _daily_score; }
@@ -607,7 +607,7 @@ namespace msg
     /// A roomsvr_id of 0 is the default and is not sent, so a receiver sees 0 both when the field
     /// is absent and when 0 was sent.
     /// </summary>
-    private int _roomsvr_id = (int)0;
+    private int _roomsvr_id = 0;
     private IExtension extensionObject;
     [ProtoMember(1, IsRequired = false, Name=@"new_room_name", DataFormat = DataFormat.Default)]
     [System.ComponentModel.DefaultValue(null)]
@@ -617,7 +617,7 @@ namespace msg
       set { _new_room_name = value; }
     }
     [ProtoMember(2, IsRequired = false, Name=@"roomsvr_id", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int roomsvr_id
     {
       get { return _roomsvr_id; }
@@ -690,25 +690,25 @@ namespace msg
     /// unsigned values do not go through sign extension.
     /// </summary>
     private uint _team_id = default(uint);
-    private int _change_type = (int)0;
+    private int _change_type = 0;
     private PlayerSimpleInfo _change_player = null;
-    private int _change_seat_index = (int)0;
-    private int _new_map_id = (int)0;
-    private int _allow_stranger = (int)0;
-    private ulong _owner_player_id = (ulong)0;
+    private int _change_seat_index = 0;
+    private int _new_map_id = 0;
+    private int _allow_stranger = 0;
+    private ulong _owner_player_id = 0;
     /// <summary>
     /// team_members is filled by appending during deserialization. Reusing an instance for a second
     /// read adds to the members already in the list.
     /// </summary>
     private readonly List<PlayerSimpleInfo> _team_members = new List<PlayerSimpleInfo>();
-    private int _source = (int)0;
+    private int _source = 0;
     /// <summary>
     /// is_allow_3p_observed, is_for_clan and allow_stranger are ints rather than bools, so values
     /// other than 0 and 1 can be carried on the wire.
     /// </summary>
-    private int _is_allow_3p_observed = (int)0;
+    private int _is_allow_3p_observed = 0;
     /// <summary>
-    /// The plain 0 initializers on _goal and _is_for_clan equal their DefaultValue of (int)0, which
+    /// The plain 0 initializers on _goal and _is_for_clan equal their DefaultValue of 0, which
     /// keeps the skip-on-default rule consistent.
     /// </summary>
     private int _goal = 0;
@@ -723,7 +723,7 @@ namespace msg
       set { _team_id = value; }
     }
     [ProtoMember(2, IsRequired = false, Name=@"change_type", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int change_type
     {
       get { return _change_type; }
@@ -737,21 +737,21 @@ namespace msg
       set { _change_player = value; }
     }
     [ProtoMember(4, IsRequired = false, Name=@"change_seat_index", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int change_seat_index
     {
       get { return _change_seat_index; }
       set { _change_seat_index = value; }
     }
     [ProtoMember(5, IsRequired = false, Name=@"new_map_id", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int new_map_id
     {
       get { return _new_map_id; }
       set { _new_map_id = value; }
     }
     [ProtoMember(6, IsRequired = false, Name=@"allow_stranger", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int allow_stranger
     {
       get { return _allow_stranger; }
@@ -770,21 +770,21 @@ namespace msg
       get { return _team_members; }
     }
     [ProtoMember(9, IsRequired = false, Name=@"source", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int source
     {
       get { return _source; }
       set { _source = value; }
     }
     [ProtoMember(10, IsRequired = false, Name=@"is_allow_3p_observed", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int is_allow_3p_observed
     {
       get { return _is_allow_3p_observed; }
       set { _is_allow_3p_observed = value; }
     }
     [ProtoMember(11, IsRequired = false, Name=@"goal", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int goal
     {
       get { return _goal; }
@@ -798,7 +798,7 @@ namespace msg
       set { _new_room_name = value; }
     }
     [ProtoMember(13, IsRequired = false, Name=@"is_for_clan", DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int is_for_clan
     {
       get { return _is_for_clan; }

@@ -38,7 +38,7 @@ namespace msg
         /// when tag 21 is absent. It must stay equal to the DefaultValue on current_round_id,
         /// otherwise a value of 1 would be dropped on write yet read back as something else.
         /// </summary>
-        private int _current_round_id = (int)1;
+        private int _current_round_id = 1;
       
         /// <summary>
         /// Tags are not contiguous with declaration order: after 5 come 17, 16 and 18, then 6

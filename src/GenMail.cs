@@ -76,8 +76,8 @@
 					/// Defaults to -1, not 0, so 0 stays a real index; because DefaultValue is also
 					/// -1, an index of -1 is omitted on the wire and a reader gets -1 back.
 					/// </summary>
-					private int _index = (int)-1;
-					[ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"index", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)-1)]
+					private int _index = -1;
+					[ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"index", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(-1)]
 					public int index
 					{
 						get { return _index; }

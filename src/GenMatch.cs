@@ -23,8 +23,8 @@
 					/// camp and ai_level default to 1, not 0; a value of 1 is left off the wire and
 					/// restored on read, so 0 must be sent explicitly.
 					/// </summary>
-					private int _camp = (int)1;
-					[ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"camp", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)1)]
+					private int _camp = 1;
+					[ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"camp", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(1)]
 					public int camp
 					{
 						get { return _camp; }
@@ -72,8 +72,8 @@
 						get { return _profile; }
 						set { _profile = value; }
 					}
-					private int _ai_level = (int)1;
-					[ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ai_level", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)1)]
+					private int _ai_level = 1;
+					[ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"ai_level", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(1)]
 					public int ai_level
 					{
 						get { return _ai_level; }

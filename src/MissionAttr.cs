@@ -26,25 +26,25 @@ namespace msg
       get { return _type; }
       set { _type = value; }
     }
-    private int _stage = (int)0;
-    [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"stage", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)0)]
+    private int _stage = 0;
+    [ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"stage", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(0)]
     public int stage
     {
       get { return _stage; }
       set { _stage = value; }
     }
-    private int _is_finish = (int)0;
+    private int _is_finish = 0;
     /// <summary>
     /// is_finish and is_award are ints, not bools, so values other than 0 and 1 also round-trip.
     /// </summary>
-    [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"is_finish", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)0)]
+    [ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"is_finish", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(0)]
     public int is_finish
     {
       get { return _is_finish; }
       set { _is_finish = value; }
     }
-    private int _is_award = (int)0;
-    [ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"is_award", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue((int)0)]
+    private int _is_award = 0;
+    [ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"is_award", DataFormat = ProtoBuf.DataFormat.TwosComplement), System.ComponentModel.DefaultValue(0)]
     public int is_award
     {
       get { return _is_award; }

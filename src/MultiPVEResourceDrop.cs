@@ -17,7 +17,7 @@ namespace msg {
         /// its default, so a multiple of 1 is never sent and a reader sees 1 when the field is
         /// absent.
         /// </summary>
-        private uint _multiple = (uint)1;
+        private uint _multiple = 1;
         /// <summary>
         /// A zero here is indistinguishable from an absent field, because protobuf-net omits values
         /// equal to DefaultValue.

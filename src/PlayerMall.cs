@@ -74,9 +74,9 @@ namespace msg
 		/// Starts at 10 and, with the matching DefaultValue, is left off the wire while it equals
 		/// 10. A reader whose default differs would then see its own value instead.
 		/// </summary>
-		private int _refresh_times_limit = (int)10;
+		private int _refresh_times_limit = 10;
 		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"refresh_times_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue((int)10)]
+		[global::System.ComponentModel.DefaultValue(10)]
 		public int refresh_times_limit
 		{
 			get { return _refresh_times_limit; }

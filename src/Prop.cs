@@ -59,8 +59,8 @@ namespace msg {
     /// This follows the same pairing as num. The value 1 is omitted on send and restored on
     /// receive, so the initializer and the DefaultValue have to change together.
     /// </summary>
-    private int _aging_type = (int)1;
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    private int _aging_type = 1;
+    [global::System.ComponentModel.DefaultValue(1)]
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"aging_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int aging_type {
       get { return _aging_type; }

@@ -182,9 +182,9 @@ namespace msg
     /// Keep the two in step. Otherwise a sender that leaves the field out will be read as having
     /// picked a different mode.
     /// </summary>
-    private int _default_id = (int)1;
+    private int _default_id = 1;
     [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"default_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)1)]
+    [global::System.ComponentModel.DefaultValue(1)]
     public int default_id
     {
       get { return _default_id; }
