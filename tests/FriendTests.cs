@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J11FriendTests
+    public class FriendTests
     {
         [Fact]
         public void GetFriendsRequestAndReplyRoundTrip()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J27AnalyticsLogTests
+    public class AnalyticsLogTests
     {
         [Fact]
         public void LogNoticeCarriesItsItemsThroughTheChapterStart()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J21ClientConfigTests
+    public class ClientConfigTests
     {
         [Fact]
         public void SwitchConfigAndUpdateListRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J22AnnouncementTests
+    public class AnnouncementTests
     {
         [Fact]
         public void AnnouncementRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J16WeaponTests
+    public class WeaponTests
     {
         [Fact]
         public void UpgradeRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J20GameStatisticsTests
+    public class GameStatisticsTests
     {
         [Fact]
         public void EndMatchReportRoundTrips()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J13MailTests
+    public class MailTests
     {
         [Fact]
         public void NewMailNotificationRoundTrips()

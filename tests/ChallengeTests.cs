@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J24ChallengeTests
+    public class ChallengeTests
     {
         [Fact]
         public void ChallengeInfoAndCardConfigRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J12LotteryTests
+    public class LotteryTests
     {
         [Fact]
         public void LotteryDescriptionWithAFullPoolRoundTrips()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J17VoiceTests
+    public class VoiceTests
     {
         [Fact]
         public void CreateRoomRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J08ContestTests
+    public class ContestTests
     {
         [Fact]
         public void CampInfoRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J10DiamondTests
+    public class DiamondTests
     {
         [Fact]
         public void RechargeReportRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J04ChapterTests
+    public class ChapterTests
     {
         [Fact]
         public void EndGameRequestAndReplyRoundTrip()

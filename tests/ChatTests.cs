@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J05ChatTests
+    public class ChatTests
     {
         [Fact]
         public void WorldChatSendRequestAndReplyRoundTrip()

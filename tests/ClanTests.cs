@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J06ClanTests
+    public class ClanTests
     {
         [Fact]
         public void MembersRequestAndReplyRoundTrip()

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J01LoginTests
+    public class LoginTests
     {
         [Fact]
         public void LoginRequestAndProfileReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J23MultiPveDropTests
+    public class MultiPveDropTests
     {
         [Fact]
         public void DropConfigAndDropRoundTrip()

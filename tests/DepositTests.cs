@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J09DepositTests
+    public class DepositTests
     {
         [Fact]
         public void EquipRequestAndReplyRoundTrip()

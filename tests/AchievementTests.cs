@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J03AchievementTests
+    public class AchievementTests
     {
         [Fact]
         public void AllAchievementsRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J19FortHomeTests
+    public class FortHomeTests
     {
         [Fact]
         public void SyncRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J26RedPacketTests
+    public class RedPacketTests
     {
         [Fact]
         public void RedPacketListAndInfoRoundTrip()

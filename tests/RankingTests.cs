@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J25RankingTests
+    public class RankingTests
     {
         [Fact]
         public void PlayerRankRoundTrips()

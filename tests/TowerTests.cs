@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J15TowerTests
+    public class TowerTests
     {
         [Fact]
         public void UnlockRequestAndReplyRoundTrip()

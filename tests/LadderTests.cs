@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J18LadderTests
+    public class LadderTests
     {
         [Fact]
         public void OpeningHoursAndScoreRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J07TeamTests
+    public class TeamTests
     {
         [Fact]
         public void JoinTeamRequestAndReplyRoundTrip()

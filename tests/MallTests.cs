@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J14MallTests
+    public class MallTests
     {
         [Fact]
         public void BuyRequestAndReplyRoundTrip()

@@ -2,7 +2,7 @@ using Xunit;
 
 namespace msg.Tests
 {
-    public class J02ActivityTests
+    public class ActivityTests
     {
         [Fact]
         public void AwardRequestAndReplyRoundTrip()
